@@ -1,0 +1,30 @@
+using System.Windows;
+using System.Windows.Controls;
+using BrateTro.ViewModels;
+
+namespace BrateTro
+{
+	/// <summary>
+	/// Interaction logic for About.xaml
+	/// </summary>
+	public partial class About : Window
+	{
+		public About(MainViewModel vm)
+		{
+			InitializeComponent();
+			DataContext = vm;
+		}
+
+        private void Button_ClickWeb(object sender, RoutedEventArgs e)
+        {
+            // Hands the address to the shell, so the default browser opens it; this window does
+            // not handle failures.
+            System.Diagnostics.Process.Start("http://www.product-site.example");
+        }
+
+        private void Button_ClickMail(object sender, RoutedEventArgs e)
+        {
+            System.Diagnostics.Process.Start("mailto:info@product-site.example");
+        }
+    }
+}
