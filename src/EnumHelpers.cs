@@ -79,7 +79,7 @@ namespace BrateTro
     }
     public enum SourceDataType
     {
-        none = 0,
+        fromScratch = 0,
         PrimaveraXER = 1,
         PrimaveraDB = 2,
         Safran = 3,

@@ -1,4 +1,3 @@
-using C1.C1Preview;
 using PdfSharp.Drawing;
 using PdfSharp.Pdf;
 using System;
@@ -18,7 +17,6 @@ using BrateTro.Helper;
 using BrateTro.Models;
 using BrateTro.ViewModels;
 using BrateTro.Views;
-using static BrateTro.ResourcesHelper;
 
 namespace BrateTro
 {

@@ -1,5 +1,4 @@
 using C1.WPF.FlexGrid;
-using C1.WPF.FlexGridFilter;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media;

@@ -13,7 +13,6 @@ namespace BrateTro
     using System.Windows.Media;
     using BrateTro.Helper;
     using BrateTro.Models;
-    using BrateTro.Tools;
     using BrateTro.ViewModels;
 
     /// <summary>
@@ -178,7 +177,7 @@ namespace BrateTro
                     editor.Child = null;
 
                     // get the datetime pickers to match current format
-                    if (_vm.Project.ActiveChart.TimeScaleUnits == TimeScaleUnits.Days)
+                    if (_vm.Project.ActiveChart.TimeScaleUnits == TimeScaleUnits.days)
                     {
                         _dateEditor.EditMode = C1DateTimePickerEditMode.Date;
                     }

@@ -1,5 +1,4 @@
 using C1.WPF.FlexGrid;
-using IKVM.Runtime;
 using PdfSharp.Drawing;
 using System;
 using System.Linq;

@@ -18,6 +18,7 @@ using System.Windows.Input;
 using System.Windows.Media.Imaging;
 using System.Windows.Threading;
 
+using BrateTro.Gateway;
 using BrateTro.Controls;
 using BrateTro.Helper;
 using BrateTro.Models;
@@ -2378,7 +2379,7 @@ namespace BrateTro
             int count = 0;
             foreach (Graphic annotation in _vm.Project.ActiveChart.Annotations)
             {
-                if (annotation.LinkedTo == GraphicLinkedTo.xyPos)
+                if (annotation.LinkedTo == GraphicLinkedTo.page)
                 {
                     annotation.LinkedTo = GraphicLinkedTo.datePos;
                     annotation.StartPosition = mainChartCtrl.chartArea.ConvertPointToPosition(annotation.Left);

@@ -163,8 +163,8 @@ namespace BrateTro
 				if (e.Editor is Border border)
 				{
 					border.Child = null;
-					// Engineering time scales edit the date only; other scales also edit the time.
-					if (_vm.Project.ActiveChart.TimeScaleUnits == TimeScaleUnits.Engineering)
+					// Day time scales edit the date only; other scales also edit the time.
+					if (_vm.Project.ActiveChart.TimeScaleUnits == TimeScaleUnits.days)
 						_dateEditor.EditMode = C1DateTimePickerEditMode.Date;
 					else
 						_dateEditor.EditMode = C1DateTimePickerEditMode.DateTime;

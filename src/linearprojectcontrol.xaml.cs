@@ -7,7 +7,6 @@ using System.Windows;
 using PdfSharp.Pdf;
 using PdfSharp.Xps;
 using BrateTro.Controls;
-using BrateTro.Common;
 
 namespace BrateTro
 {

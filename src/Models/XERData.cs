@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Windows;
-using BrateTro.Interface;
-using BrateTro.UserControls;
 using C1.WPF;
 using C1.WPF.FlexGrid;
-using GridItem = C1.WPF.FlexGrid.DataGridColumn;
 using Binding = System.Windows.Data.Binding;
 using BrateTro.Gateway;
 using System.Threading.Tasks;

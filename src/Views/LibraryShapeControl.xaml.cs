@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Runtime.InteropServices.ComTypes;
 using System.Windows;
 using BrateTro.Models;
-using BrateTro.Models.Interfaces;
 
 namespace BrateTro.Views
 {

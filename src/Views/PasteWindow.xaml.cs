@@ -5,11 +5,8 @@ using BrateTro.Helper;
 using BrateTro.ViewModels;
 using BrateTro.Models;
 using BrateTro.Controls;
-using WPFColorAndBrushDataGridCustomColumn;
 using Microsoft.Win32;
-using static BrateTro.Models.MapItem;
 using System.Xml.XPath;
-using static BrateTro.Views.ColourPicker;
 using System.Windows.Threading;
 
 namespace BrateTro.Views

@@ -2,12 +2,8 @@ using C1.WPF.FlexGrid;
 using System.Collections.Concurrent;
 using System.Windows;
 using System.Windows.Controls;
-using BrateTro.Classes;
-using BrateTro.Converter;
-using BrateTro.Quries;
 using System.Windows.Media.Effects;
 using System.Windows.Threading;
-using C1.WPF.FlexGridFilter;
 
 namespace BrateTro.Views
 {

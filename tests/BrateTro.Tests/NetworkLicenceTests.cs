@@ -1,0 +1,67 @@
+using System;
+using System.IO;
+using BrateTro.Models;
+using LicenceGenerator.ModelHelpers;
+using Xunit;
+
+namespace BrateTro.Tests
+{
+    /// <summary>
+    /// The shared licence file, as NetworkLicenceHelper writes and checks it. Only refusals.
+    /// </summary>
+    public class NetworkLicenceTests : IDisposable
+    {
+        private readonly string _path = Path.Combine(Path.GetTempPath(), "TCNetwork-" + Guid.NewGuid() + ".lic");
+
+        public void Dispose()
+        {
+            File.Delete(_path);
+        }
+
+        private NetworkLicence Saved(bool activated, DateTime? expiry)
+        {
+            var lic = new NetworkLicence() { LicenceNumber = "N-1", Activated = activated, Expiry = expiry, Users = 2 };
+            Assert.True(NetworkLicenceHelper.SaveNetworkLicence(_path, lic));
+            return lic;
+        }
+
+        [Fact]
+        public void FileNotActivatedIsRefused()
+        {
+            Saved(false, DateTime.UtcNow.AddDays(30));
+            Assert.Equal(100, NetworkLicenceHelper.GetNetworkLicenceError(_path));
+        }
+
+        [Fact]
+        public void AlteredFileFailsTheChecksum()
+        {
+            var lic = Saved(true, DateTime.UtcNow.AddDays(30));
+            lic.Users = 50;
+            File.WriteAllText(_path, NetworkLicenceHelper.GetBase64TextFromLicence(lic));
+            Assert.Equal(225, NetworkLicenceHelper.GetNetworkLicenceError(_path));
+        }
+
+        [Fact]
+        public void ExpiredFileIsRefused()
+        {
+            Saved(true, DateTime.UtcNow.AddDays(-1));
+            Assert.Equal(498, NetworkLicenceHelper.GetNetworkLicenceError(_path));
+        }
+
+        [Fact]
+        public void FileWrittenLongAfterItsLastModifiedIsRefused()
+        {
+            var lic = Saved(true, DateTime.UtcNow.AddDays(30));
+            File.SetLastWriteTimeUtc(_path, lic.LastModified.Value.AddMinutes(5));
+            Assert.Equal(988, NetworkLicenceHelper.GetNetworkLicenceError(_path));
+            Assert.False(NetworkLicenceHelper.UserCanAccessNetworkLicence(_path, "a@b.c", "PC"));
+        }
+
+        [Fact]
+        public void TextThatIsNotBase64GivesNoLicence()
+        {
+            File.WriteAllText(_path, "not a licence file");
+            Assert.Null(NetworkLicenceHelper.GetNetworkLicenceFromFile(_path));
+        }
+    }
+}
