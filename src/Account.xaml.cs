@@ -19,12 +19,12 @@ namespace BrateTro
         {
             // Hands the address to the shell, so the default browser opens it; this window does
             // not handle failures.
-            System.Diagnostics.Process.Start("http://www.product-site.example");
+            System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("http://www.product-site.example") { UseShellExecute = true });
         }
 
         private void Button_ClickMail(object sender, RoutedEventArgs e)
         {
-            System.Diagnostics.Process.Start("mailto:info@product-site.example");
+            System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mailto:info@product-site.example") { UseShellExecute = true });
         }
     }
 }

@@ -440,14 +440,11 @@ namespace BrateTro
                     SplashScreen splashScreen = new SplashScreen("bratetro.png");
                 splashScreen.Show(true);
                 Visibility = Visibility.Visible;
-                // When started with activation data, as from opening an associated file, that file
+                // When started with a file argument, as from opening an associated file, that file
                 // is loaded instead of the last-saved or sample project.
-                if ((AppDomain.CurrentDomain.SetupInformation.ActivationArguments != null) &&
-                    (AppDomain.CurrentDomain.SetupInformation.ActivationArguments.ActivationData != null) && 
-                    AppDomain.CurrentDomain.SetupInformation.ActivationArguments.ActivationData.ToList().Any())
+                if (Environment.GetCommandLineArgs().Length > 1)
                 {
-                    Uri uri = new Uri(AppDomain.CurrentDomain.SetupInformation.ActivationArguments.ActivationData[0]);
-                    _vm.Project = Project.LoadFromFile(uri.LocalPath, _vm);
+                    _vm.Project = Project.LoadFromFile(Path.GetFullPath(Environment.GetCommandLineArgs()[1]), _vm);
                     _vm.ClearUndo();
                     _vm.SelectFirstTask();
                     return;
@@ -1178,7 +1175,7 @@ namespace BrateTro
 
         private void FileShowYoutubeP6()
         {
-            System.Diagnostics.Process.Start("https://youtu.be/9nwZqX22Q1c");
+            System.Diagnostics.Process.Start(new ProcessStartInfo("https://youtu.be/9nwZqX22Q1c") { UseShellExecute = true });
         }
         private void FileOpenPrimaveraWS()
         {
@@ -2359,7 +2356,7 @@ namespace BrateTro
             file.Write(content);
             file.Close();
 
-            System.Diagnostics.Process.Start(path);
+            System.Diagnostics.Process.Start(new ProcessStartInfo(path) { UseShellExecute = true });
         }
 
         #endregion
@@ -2552,7 +2549,7 @@ namespace BrateTro
 
         private void Help_OnlineHelp_Click(object sender, RoutedEventArgs e)
         {
-            System.Diagnostics.Process.Start("https://files.vendor-site.example/docs/BRATETROUSERGUIDE.pdf");
+            System.Diagnostics.Process.Start(new ProcessStartInfo("https://files.vendor-site.example/docs/BRATETROUSERGUIDE.pdf") { UseShellExecute = true });
         }
 
         /// <summary>
@@ -2614,7 +2611,7 @@ namespace BrateTro
 
         private void Help_ViewIssues_Click(object sender, RoutedEventArgs e)
         {
-            System.Diagnostics.Process.Start("https://my.sharpcloud.com/html/#/story/2b31c5e5-69de-41a1-b339-a1e5941b7e32/view/dea0737c-8d17-4c8c-a724-1a2b8f9c9189");
+            System.Diagnostics.Process.Start(new ProcessStartInfo("https://my.sharpcloud.com/html/#/story/2b31c5e5-69de-41a1-b339-a1e5941b7e32/view/dea0737c-8d17-4c8c-a724-1a2b8f9c9189") { UseShellExecute = true });
 
         }
 

@@ -28,7 +28,7 @@ namespace BrateTro
         /// </summary>
         private void SafranProjectOpen_Loaded(object sender, RoutedEventArgs e)
         {
-            using var sqlConn = new SqlConnection(Models.SafranProject.SafranSQLConnect);
+            using var sqlConn = new SqlConnection(Models.SafranProject.ConnectionString);
             sqlConn.Open();
             using (var sqlCmd = sqlConn.CreateCommand())
             {
@@ -101,6 +101,7 @@ namespace BrateTro
                         SafranProject.FilterIgnoreBlank = cbFilterBlanks.IsChecked == true;
                     // don't include calendars - using project
                     SafranProject.IncludeCalendars = false;
+                    SafranProject.LibxFile = libxFile.Text;
                     // close with OK
                     DialogResult = true;
                 }

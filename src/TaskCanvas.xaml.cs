@@ -465,7 +465,7 @@ namespace BrateTro
                 return;
             if (date == null || posn == null)
                 return;
-            if (shape.ShapeType == eShapeType.None)
+            if (shape.ShapeType == EndShapeType.none)
                 return;
             double basex = ConvertPositionToPoint((double)posn);
             double basey = ConvertDateToPoint((DateTime)date);

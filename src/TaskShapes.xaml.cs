@@ -260,6 +260,7 @@ namespace BrateTro
 
                 // Re-apply the row item (library item), now the detail control has modified its properties.
                 listLibs.Rows[e.Row].DataItem = rowItem;
+                _vm.RedrawCanvas();
             }
         }
 
@@ -334,8 +335,6 @@ namespace BrateTro
                 // The project is un-initialised during the bulk edit and re-initialised
                 // afterwards. Init runs even if rows failed.
                 _vm.Project.UnInit();
-
-                _vm.Project.ActiveChart.HighLighters.Clear();
 
                 foreach (string row in rows)
                 {

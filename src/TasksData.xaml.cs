@@ -200,8 +200,8 @@ namespace BrateTro
 				{
 					border.Child = null;
 					_comboBox.IsEditable = true;
-					_comboBox.Text = ((Task)border.DataContext).ShapeCode;
-					_comboBox.ItemsSource = _vm.Project.UniqueTaskShapeCodes;
+					_comboBox.Text = ((Task)border.DataContext).LocationCode;
+					_comboBox.ItemsSource = _vm.Project.UniqueTaskLocationCodes;
 					border.Child = _comboBox;
 				}
 			}

@@ -166,7 +166,7 @@ namespace BrateTro.Controls
             //Draw the shape
             switch (lib.Type)
             {
-                case (Models.ShapeType.line):
+                case (ShapeType.line):
                     {
                         // Figure the current task's colour
                         Color taskColor = lib.LineColour;
@@ -241,7 +241,7 @@ namespace BrateTro.Controls
 
                         break;
                     }
-                case (Models.ShapeType.area):
+                case (ShapeType.area):
                     {
                         Rectangle rect = new Rectangle()
                         {
@@ -308,7 +308,7 @@ namespace BrateTro.Controls
 
                         break;
                     }
-                case (Models.ShapeType.parallel):
+                case (ShapeType.parallel):
                     {
                         //Set up the polygon
                         Polygon poly = new Polygon()

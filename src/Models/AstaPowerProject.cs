@@ -563,6 +563,7 @@ namespace BrateTro.Models
                         {
                             task._project = project;
                             project.Tasks.Add(task);
+                            task.CreateSourceTask();
                         }
                     }
                 }

@@ -240,8 +240,8 @@ namespace BrateTro.Models
                     if (ok)
                     {
                         task._project = project;
-                        // Unlike the first import, no source task is created for tasks added here.
                         project.Tasks.Add(task);
+                        task.CreateSourceTask();
                     }
                 }
 

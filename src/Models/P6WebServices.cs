@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Windows;
+using BrateTro.p6ws;
 using BrateTro.p6ws.activities;
 using BrateTro.p6ws.authenticate;
 using BrateTro.p6ws.eps;
@@ -82,14 +83,14 @@ namespace BrateTro.Models
         }
 
         /// <summary>
-        /// Only fields whose subject area is Task are kept, and each one goes into the list for its
+        /// Only fields whose subject area is Activity are kept, and each one goes into the list for its
         /// data type. Integer and Double both count as number codes. Other data types are ignored.
         /// </summary>
         private void AddUdfs(UDFType[] udfs)
         {
             foreach (var udf in udfs)
             {
-                if (udf.SubjectArea == UDFTypeSubjectArea.Task)
+                if (udf.SubjectArea == UDFTypeSubjectArea.Activity)
                 {
                     switch (udf.DataType)
                     {
@@ -291,7 +292,8 @@ namespace BrateTro.Models
                         Field = new[] {
                             UDFTypeFieldType.Title,
                             UDFTypeFieldType.ObjectId,
-                            UDFTypeFieldType.DataType
+                            UDFTypeFieldType.DataType,
+                            UDFTypeFieldType.SubjectArea
                         }
                     });
                     AddUdfs(res);
@@ -379,14 +381,15 @@ namespace BrateTro.Models
                             UDFValueFieldType.FinishDate,
                             UDFValueFieldType.Integer,
                             UDFValueFieldType.Double,
-                            UDFValueFieldType.Text}
+                            UDFValueFieldType.Text,
+                            UDFValueFieldType.UDFTypeSubjectArea}
                     });
                     var r = new List<UDFValue>();
                     // Values for projects and other subject areas are dropped here, so the getters
                     // below only ever see task values.
                     foreach (var udf in udfs)
                     {
-                        if (udf.UDFTypeSubjectArea == UDFValueUDFTypeSubjectArea.Task)
+                        if (udf.UDFTypeSubjectArea == UDFValueUDFTypeSubjectArea.Activity)
                         {
                             r.Add(udf);
                         }
@@ -690,6 +693,7 @@ namespace BrateTro.Models
                     }
                     else if (data.SyncCreateNew)
                     {
+                        task.CreateSourceTask();
                         task._project = project;
                         project.Tasks.Add(task);
                     }

@@ -505,6 +505,7 @@ namespace BrateTro.Models
 
             } catch (Exception ex)
             {
+                vm.ShowWaitForm = false;
                 log.LogError(ex);
                 MessageBox.Show("There was a problem importing the project - Please check the logs for more detail\r\r'" + ex.Message + "'");
             }
@@ -633,9 +634,8 @@ namespace BrateTro.Models
                                 DateTime? act_start_date = reader["act_start_date"] as DateTime?;
                                 DateTime? act_end_date = reader["act_end_date"] as DateTime?;
 
-                                // Dates are always re-synced here. The SyncDates flag is not
-                                // checked in this method.
-                                switch (StartDate)
+                                // Dates are re-synced only when SyncDates is on.
+                                switch (SyncDates ? StartDate : null)
                                 {
                                     case "ES":
                                         task.StartDate = reader["early_start_date"] as DateTime?;
@@ -653,7 +653,7 @@ namespace BrateTro.Models
                                         break;
                                 }
 
-                                switch (FinishDate)
+                                switch (SyncDates ? FinishDate : null)
                                 {
                                     case "EF":
                                         task.FinishDate = reader["early_end_date"] as DateTime?;
@@ -795,10 +795,9 @@ namespace BrateTro.Models
                     }
                     if (add)
                     {
-                        // Newly synced tasks are added without CreateSourceTask, unlike the
-                        // initial import.
                         item._project = p;
                         p.Tasks.Add(item);
+                        item.CreateSourceTask();
                     }
                 }
             }

@@ -10,7 +10,6 @@ using net.sf.mpxj.reader;
 using net.sf.mpxj;
 using static BrateTro.Gateway.PrimaveraXER;
 
-using Task = BrateTro.Gateway.Task;
 
 namespace BrateTro.Models
 {
@@ -95,7 +94,7 @@ namespace BrateTro.Models
         /// <summary>
         /// One key can fill several roles, so every check runs rather than stopping at the first
         /// match. Throws when the needed header is absent or when the number column does not parse
-        /// under the current culture.
+        /// (XER writes numbers with a decimal point, whatever the culture).
         /// </summary>
         public void SetTask(string key, string[] columns, Dictionary<string, int> headers, Task task)
         {
@@ -103,12 +102,12 @@ namespace BrateTro.Models
             {
                 // Position values come from the udf_number column, so a blank cell throws
                 // FormatException here.
-                task.StartPosition = double.Parse(columns[headers["udf_number"]]);
+                task.StartPosition = double.Parse(columns[headers["udf_number"]], System.Globalization.CultureInfo.InvariantCulture);
             }
 
             if (EndPos == key)
             {
-                task.EndPosition = double.Parse(columns[headers["udf_number"]]);
+                task.EndPosition = double.Parse(columns[headers["udf_number"]], System.Globalization.CultureInfo.InvariantCulture);
             }
 
             if (ShapeCode == key)

@@ -193,7 +193,13 @@ namespace BrateTro.Views
             if (openFileDialog.ShowDialog() == true)
             {
                 ModelHelper.RegWrite(nameof(Settings.NetworkLicenceLocation), new FileInfo(openFileDialog.FileName).Directory);
-                DialogResult = true;
+                // Only a seat in the network licence lets the program start.
+                LicenceHelper.CheckForMSI();
+                Licence lic = LicenceHelper.GetInstalledLicense();
+                if (lic != null && LicenceHelper.LicenceErrorCode(lic) == 0)
+                    DialogResult = true;
+                else
+                    MessageBox.Show(this, "There is no licence for you in this network licence file.");
             }
         }
 

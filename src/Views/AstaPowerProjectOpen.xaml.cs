@@ -100,7 +100,7 @@ namespace BrateTro.Views
             }
 
             // SelectedValue is the selected item itself, since no SelectedValuePath is set, so
-            // ToString gives the field's text.
+            // ToString gives the field's Id.
             this.Data.StartPos = cbStartPos.SelectedValue.ToString();
             this.Data.EndPos = cbEndPos.SelectedValue.ToString();
             this.Data.StartDate = cbStartDate.SelectedValue.ToString();

@@ -59,7 +59,7 @@ namespace BrateTro.Views
 
             Image img = new Image();
             img.Margin = new System.Windows.Thickness(10, 0, 0, 0);
-            img.Source = new BitmapImage(new System.Uri("pack://application:,,/Images/pyramidColour.png"));
+            img.Source = new BitmapImage(new System.Uri("pack://application:,,,/Images/pyramidColour.png"));
             img.Width = 16;
             img.Height = 16;
 

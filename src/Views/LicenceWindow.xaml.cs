@@ -99,7 +99,7 @@ namespace BrateTro.Views
             Button_Click_RevokeAsync();
         }
 
-        private async Task Button_Click_RevokeAsync()
+        private async System.Threading.Tasks.Task Button_Click_RevokeAsync()
         {
             if(MessageBox.Show("This will return the licence to the server and allow it to be activated on another computer.\r\rAre you sure you want to continue?", "Warning", MessageBoxButton.YesNo) == MessageBoxResult.No)
             {

@@ -16,11 +16,11 @@ namespace BrateTro.Views
         /// <summary>
         /// These indices must match the bound column positions in the location grid.
         /// </summary>
-        const int _colBacgroundColour = 5;
-        const int _colBorderColour = 6;
-        const int _colTextColour = 9;
-        const int _colStartLineColour = 12;
-        const int _colEndLineColour = 15;
+        const int _colBacgroundColour = 9;
+        const int _colBorderColour = 11;
+        const int _colTextColour = 8;
+        const int _colStartLineColour = 13;
+        const int _colEndLineColour = 16;
 
         public override void ApplyCellStyles(C1.WPF.FlexGrid.C1FlexGrid grid, C1.WPF.FlexGrid.CellType cellType, C1.WPF.FlexGrid.CellRange rng, Border bdr)
         {

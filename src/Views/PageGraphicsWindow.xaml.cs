@@ -42,7 +42,7 @@ namespace BrateTro.Views
             if (result == true)
             {
                 // Save the page graphics to the file
-                File.WriteAllText(dialog.FileName, ModelHelper.SerializeJSON<ObservableCollection<Graphic>>(_vm.Project.Graphics));
+                File.WriteAllText(dialog.FileName, ModelHelper.SerializeJSON(_vm.Project.PageLayout.PageGraphics));
 
             }
         }
@@ -62,7 +62,9 @@ namespace BrateTro.Views
             {
                 // Open page graphics from file
 
-                _vm.Project.LoadGraphicsFromFile(dialog.FileName);
+                _vm.Project.PageLayout.PageGraphics.Clear();
+                foreach (var pg in File.ReadAllText(dialog.FileName).DeserializeJSON<ObservableCollection<PageGraphic>>())
+                    _vm.Project.PageLayout.PageGraphics.Add(pg);
                 _vm.RedrawCanvas();
 
             }

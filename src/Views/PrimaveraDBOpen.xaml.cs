@@ -61,8 +61,6 @@ namespace BrateTro.Views
         {
             try
             {
-                // Every exit from here must clear the wait form; the early returns after a failed
-                // type check or test connection leave it showing.
                 _vm.ShowWaitForm = true;
 
                 // Also reached when the password refresh sets the index to -1, which returns here.
@@ -144,7 +142,11 @@ namespace BrateTro.Views
             catch (Exception ex)
             {
                 MessageBox.Show("There was a problem importing the project - Please check the logs for more detail\r\r'" + ex.Message + "'" );
-            }            
+            }
+            finally
+            {
+                _vm.ShowWaitForm = false;
+            }
         }
 
         /// <summary>
@@ -239,6 +241,8 @@ namespace BrateTro.Views
                         Data.FilterIgnoreBlank = false;
                     else
                         Data.FilterIgnoreBlank = cbFilterBlanks.IsChecked == true;
+
+                    Data.IncludeCalendars = cbCalendars.IsChecked == true;
 
                     // Saves the displayed names, which SetDefaultValues matches by Name on the
                     // next load.

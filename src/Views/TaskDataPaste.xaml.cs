@@ -6,6 +6,7 @@ using System.Windows.Controls;
 using C1.WPF.FlexGrid;
 using System;
 using BrateTro.Helper;
+using BrateTro.Models;
 using BrateTro.ViewModels;
 
 namespace BrateTro.Views

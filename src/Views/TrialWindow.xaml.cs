@@ -34,7 +34,7 @@ namespace BrateTro.Views
 
         private void Button_Click3(object sender, RoutedEventArgs e)
         {
-            Process.Start("https://www.vendor-site.example/purchase/");
+            Process.Start(new ProcessStartInfo("https://www.vendor-site.example/purchase/") { UseShellExecute = true });
             // Purchase closes the window with the same result as Continue.
             this.DialogResult = true;
         }

@@ -94,7 +94,7 @@ namespace LicenceGenerator.ModelHelpers
 
         /// <summary>
         /// Returns 0 when the file passes every check. Otherwise it returns the code of the first
-        /// check that fails: 100 not activated, 225 checksum mismatch, 498 expired, 988 file write
+        /// check that fails: 100 not activated (or no readable file), 225 checksum mismatch, 498 expired, 988 file write
         /// time more than one minute from LastModified.
         /// </summary>
         public static int GetNetworkLicenceError(string path)
@@ -102,7 +102,7 @@ namespace LicenceGenerator.ModelHelpers
             var lic = GetNetworkLicenceFromFile(path);
 
 
-            if (!lic.Activated)
+            if (lic == null || !lic.Activated)
                 return 100;
 
             if (lic.CheckSum != lic.CalcCheckSum())
@@ -159,8 +159,7 @@ namespace LicenceGenerator.ModelHelpers
         {
             if (lic.AllowConcurrent)
             {
-                var oldusers = lic.Checkouts.Where(c => c.Expires < DateTime.UtcNow).ToList();
-                return oldusers.Count;
+                return lic.Checkouts.Count(c => c.InUse);
             }
             else
             {

@@ -11,9 +11,6 @@ namespace BrateTro.p6ws.eps
     public class EPSPortTypeClient : System.ServiceModel.ClientBase<EPSPortType>, EPSPortType
     {
         public EPSPortTypeClient() { }
-        public EPSPortTypeClient(string endpointConfigurationName) : base(endpointConfigurationName) { }
-        public EPSPortTypeClient(string endpointConfigurationName, string remoteAddress) : base(endpointConfigurationName, remoteAddress) { }
-        public EPSPortTypeClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : base(endpointConfigurationName, remoteAddress) { }
         public EPSPortTypeClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : base(binding, remoteAddress) { }
 
          [EditorBrowsableAttribute(EditorBrowsableState.Advanced)]

@@ -1,10 +1,5 @@
 namespace BrateTro.p6ws.projects
 {
-    [System.Serializable()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.4161.0")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://xmlns.oracle.com/Primavera/P6/WS/Project/V2")]
     public partial class Project : object, System.ComponentModel.INotifyPropertyChanged
     {
 

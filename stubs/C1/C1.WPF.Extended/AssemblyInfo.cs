@@ -1,0 +1,4 @@
+// Stands in for the ComponentOne WPF extended controls library.
+using System.Windows.Markup;
+
+[assembly: XmlnsDefinition("http://schemas.componentone.com/winfx/2006/xaml", "C1.WPF.Extended")]
