@@ -375,6 +375,7 @@ namespace BrateTro
                         if (wnd.ShowDialog() != true)
                         {
                             Application.Current.Shutdown();
+                            return;
                         }
                         loadedUserEmail = ModelHelper.RegRead("UserEmail", "").Trim().ToLower();
                     }
@@ -402,6 +403,7 @@ namespace BrateTro
                                 ModelHelper.RegWrite("License", "");
                             }
                             Application.Current.Shutdown();
+                            return;
                         }
                         //replace " marks, confilict with HTTP response format.
                         Licence newLicence = ModelHelper.DeserializeJSON<Licence>(ModelHelper.Base64Decode(result.Replace((@""""), (@""))));
@@ -417,7 +419,6 @@ namespace BrateTro
                     } catch (Exception err)
                     {
                         MessageBox.Show(this, err.Message);
-                        return;
                     }
                 }
                 // A missing licence or one with any non-zero error code needs activation before
@@ -447,9 +448,9 @@ namespace BrateTro
                     _vm.Project = Project.LoadFromFile(Path.GetFullPath(Environment.GetCommandLineArgs()[1]), _vm);
                     _vm.ClearUndo();
                     _vm.SelectFirstTask();
-                    return;
                 }
-
+                else
+                {
                 string lastSaved = ModelHelper.RegRead("LastSavedFile", "");
                 if (!string.IsNullOrEmpty(lastSaved) &&
                     File.Exists(lastSaved) &&
@@ -481,6 +482,7 @@ namespace BrateTro
                     _vm.MainWindow.ZoomToFit();
                     _vm.ClearUndo();
                     _vm.SelectFirstTask();
+                }
                 }
 
                 #region Load registered user
@@ -1107,7 +1109,7 @@ namespace BrateTro
             {
                 Microsoft.Win32.OpenFileDialog dlg = new Microsoft.Win32.OpenFileDialog();
                 dlg.DefaultExt = ".tchart"; // Default file extension
-                dlg.Filter = @"BrateTro Files|*.tchart|Primavera XER|*.xer|Microsoft Project|*.mpp|Asta Powerproject|*.pp"; // Filter files by extension
+                dlg.Filter = @"BrateTro Files|*.tchart|Primavera XER|*.xer|Microsoft Project|*.mpp;*.xml|Asta Powerproject|*.pp"; // Filter files by extension
 
                 // Show open file dialog box
                 Nullable<bool> result = dlg.ShowDialog();
@@ -1277,7 +1279,7 @@ namespace BrateTro
             {
                 Microsoft.Win32.OpenFileDialog dlg = new Microsoft.Win32.OpenFileDialog();
                 dlg.DefaultExt = ".mpp"; // Default file extension
-                dlg.Filter = @"Micosoft Project|*.mpp"; // Filter files by extension
+                dlg.Filter = @"Micosoft Project|*.mpp;*.xml"; // Filter files by extension
 
                 // Show open file dialog box
                 Nullable<bool> result = dlg.ShowDialog();
@@ -1314,7 +1316,7 @@ namespace BrateTro
             }
             Microsoft.Win32.OpenFileDialog dlg = new Microsoft.Win32.OpenFileDialog();
             dlg.DefaultExt = ".mpp"; // Default file extension
-            dlg.Filter = @"Micosoft Project|*.mpp"; // Filter files by extension
+            dlg.Filter = @"Micosoft Project|*.mpp;*.xml"; // Filter files by extension
 
             // Show open file dialog box
             Nullable<bool> result = dlg.ShowDialog();
@@ -1656,7 +1658,11 @@ namespace BrateTro
         private void FileExit()
         {
             if (CanCloseFile())
+            {
+                // The choice is made; Closing must not ask again.
+                _vm.ProjectIsModified = false;
                 System.Windows.Application.Current.Shutdown();
+            }
         }
         #endregion
         #region Undo/Redo
@@ -1893,6 +1899,7 @@ namespace BrateTro
                     task.Id = Guid.NewGuid();
                     task.DataSetId = _vm.Project.ActiveDataSet.Id;
                     task.ExternalId = "";
+                    task.LinkedToSource = false;
                     task._project = _vm.Project;
                     _vm.Project.Tasks.Add(task);
                 }
@@ -2407,7 +2414,7 @@ namespace BrateTro
         private void ShowEULA()
         {
             EULA wnd = new EULA( _vm);
-            wnd.Show();
+            ShowChildWindow(wnd);
         }
 
         private void ShowLicence()
@@ -2426,7 +2433,7 @@ namespace BrateTro
                 // show network users
                 string fileName = System.IO.Path.Combine(networkLocation, "TCNetwork.lic");
 
-                if (File.Exists(fileName))
+                if (LicenceGenerator.ModelHelpers.NetworkLicenceHelper.GetNetworkLicenceFromFile(fileName) != null)
                 {
                     NetworkLicenceUsers wnd = new NetworkLicenceUsers(fileName);
                     wnd.ShowDialog();

@@ -544,6 +544,7 @@ namespace BrateTro.Controls
                             TaskTextControl ttc = new TaskTextControl(_vm, lib.ChartValues.TextColour);
                             ttc.FontSize = lib.FontSize;
                             ttc.DataContext = _task;
+                            ttc.block.Text = _task.Description;
                             ttc.SetToPolygon(poly, Height, Width, rotate);
                             Children.Add(ttc);
                         }
@@ -853,6 +854,8 @@ namespace BrateTro.Controls
             }
             else
             {
+                // A click without a move ends the drag too, so later mouse moves keep the handles.
+                _view.DraggingTask = null;
                 _view.RedrawCanvas(false);
             }
         }

@@ -97,6 +97,7 @@ namespace BrateTro.Controls
         public void SetToRect(Rectangle rect, double left, double top, bool rotate, String text)
         {
             this.UpdateLayout();
+            block.Text = text;
             if (rotate)
             {
                 // The 0.95 factor leaves a margin so wrapped text stays inside the shape edges.

@@ -61,7 +61,8 @@ namespace BrateTro.Gateway
 
         public static void ImportFromFile(Project p, string fileName, MainViewModel vm)
         {
-            Import(p, fileName);
+            if (Import(p, fileName))
+                vm.RedrawCanvas();
         }
 
         /// <summary>

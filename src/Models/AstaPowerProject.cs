@@ -432,7 +432,7 @@ namespace BrateTro.Models
                 if (System.Windows.MessageBox.Show("None of the task imported have any task codes, do you want to create a default one?","No Task Codes",  MessageBoxButton.YesNo) == MessageBoxResult.Yes)
                 {
                     //create default shapeCode
-                    foreach (var t in p.Tasks)
+                    foreach (var t in p.ActiveTasks)
                         t.ShapeCode = "CODE";
                 }
 
@@ -444,6 +444,7 @@ namespace BrateTro.Models
 
             vm.ShowWaitForm = false;
             p.FitViewOptions(true, true);
+            vm.RedrawCanvas();
 
         }
 

@@ -115,8 +115,7 @@ namespace BrateTro.Models
             if (p.ActiveTasks.All(t => string.IsNullOrEmpty(t.ShapeCode)) && MessageBox.Show("None of the task imported have any task codes, do you want to create a default one?", "No Task Codes", MessageBoxButton.YesNo) == MessageBoxResult.Yes)
             {
 
-                // This walks all project tasks, not only those just imported.
-                foreach (var task in p.Tasks)
+                foreach (var task in p.ActiveTasks)
                 {
                     task.ShapeCode = "CODE";
                 }
@@ -127,6 +126,7 @@ namespace BrateTro.Models
 
             vm.ShowWaitForm = false;
             p.FitViewOptions(true, true);
+            vm.RedrawCanvas();
             // The logger is created fresh for this import and nothing shown writes to it, so this
             // count reflects only what its own code records.
             if (logger.ErrorCount > 0) MessageBox.Show("There were errors during the import, please check the log for details.");

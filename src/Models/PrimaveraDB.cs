@@ -485,14 +485,12 @@ namespace BrateTro.Models
 
                 vm.ShowWaitForm = false;
                 connection.Close();
-                // This check covers every task in the project, including tasks from earlier data
-                // sets, not just the ones imported here. All() also returns true when the project
-                // has no tasks.
-                if (project.Tasks.All(t => string.IsNullOrEmpty(t.ShapeCode)))
+                // All() also returns true when nothing was imported.
+                if (project.ActiveTasks.All(t => string.IsNullOrEmpty(t.ShapeCode)))
                 {
                     if (MessageBox.Show("None of the task imported have any task codes, do you want to create a default one?", "No Task Codes", MessageBoxButton.YesNo) == MessageBoxResult.Yes)
                     {
-                        foreach (var task in project.Tasks)
+                        foreach (var task in project.ActiveTasks)
                         {
                             task.ShapeCode = "CODE";
                         }

@@ -28,6 +28,7 @@ namespace BrateTro.Models
             {
                 case ".xer":
                     return PrimaveraXER.LoadFromFile(path, vm);
+                case ".xml":
                 case ".mpp":
                     return MSProjectMPP.LoadFromFile(path, vm);
                 case ".pp":
@@ -81,6 +82,7 @@ namespace BrateTro.Models
                 return false;
             }
             ModelHelper.RegWrite("LastSavedFile", FilePath);
+            _vm.ProjectIsModified = false;
             return true;
         }
 

@@ -93,6 +93,8 @@ namespace BrateTro.Models
         private void MakeMissing()
         {
             Tasks = Tasks ?? new ObservableCollection<Task>();
+            // a task added or removed redraws the tasks, as a task's own change does
+            Tasks.CollectionChanged += (s, e) => Notify("Task." + nameof(Tasks));
             Charts = Charts ?? new ObservableCollection<ChartOptions>();
             Library = Library ?? new ObservableCollection<Library>();
             Calendars = Calendars ?? new ObservableCollection<Calendar>();

@@ -111,10 +111,10 @@ namespace BrateTro.Models
             if (!string.IsNullOrEmpty(LibxFile))
                 project.LoadShapesFromFile(LibxFile);
             // Tasks without a shape code are not drawn, so a default one is offered as for P6.
-            if (project.Tasks.All(t => string.IsNullOrEmpty(t.ShapeCode)) &&
+            if (project.ActiveTasks.All(t => string.IsNullOrEmpty(t.ShapeCode)) &&
                 MessageBox.Show("None of the task imported have any task codes, do you want to create a default one?", "No Task Codes", MessageBoxButton.YesNo) == MessageBoxResult.Yes)
             {
-                foreach (var task in project.Tasks)
+                foreach (var task in project.ActiveTasks)
                 {
                     task.ShapeCode = "CODE";
                 }

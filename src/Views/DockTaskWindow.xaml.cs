@@ -26,9 +26,11 @@ namespace BrateTro.Views
 
 		private void DockTaskWindow_Loaded(object sender, RoutedEventArgs e)
 		{
-			// The preview's DataContext is only watched once the control has loaded, so library
-			// changes before then draw nothing here.
+			// The preview's DataContext is watched once the control has loaded; a shape set before
+			// then, or while the task section was collapsed, is drawn once the preview has a size.
 			preview.DataContextChanged += Preview_DataContextChanged;
+			preview.SizeChanged += (s, a) => RedrawShape();
+			Preview_DataContextChanged(preview, default);
 		}
 
 		private void Preview_DataContextChanged(object sender, DependencyPropertyChangedEventArgs e)

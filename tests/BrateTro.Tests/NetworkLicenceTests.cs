@@ -52,6 +52,8 @@ namespace BrateTro.Tests
         public void FileWrittenLongAfterItsLastModifiedIsRefused()
         {
             var lic = Saved(true, DateTime.UtcNow.AddDays(30));
+            // LastModified is compared with the file's UTC write time, so it must come back as UTC.
+            Assert.Equal(DateTimeKind.Utc, NetworkLicenceHelper.GetNetworkLicenceFromFile(_path).LastModified.Value.Kind);
             File.SetLastWriteTimeUtc(_path, lic.LastModified.Value.AddMinutes(5));
             Assert.Equal(988, NetworkLicenceHelper.GetNetworkLicenceError(_path));
             Assert.False(NetworkLicenceHelper.UserCanAccessNetworkLicence(_path, "a@b.c", "PC"));

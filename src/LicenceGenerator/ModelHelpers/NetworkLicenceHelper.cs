@@ -74,7 +74,7 @@ namespace LicenceGenerator.ModelHelpers
             {
                 // does not need seconds     code as it needs to be greater than the file modified time.
                 var date = DateTime.UtcNow;
-                lic.LastModified = new DateTime(date.Year, date.Month, date.Day, date.Hour, date.Minute, 0); // drop the seconds
+                lic.LastModified = new DateTime(date.Year, date.Month, date.Day, date.Hour, date.Minute, 0, DateTimeKind.Utc); // drop the seconds
                 // The checksum is calculated after LastModified is set, so it is taken over the
                 // values that are written.
                 lic.CheckSum = lic.CalcCheckSum();
