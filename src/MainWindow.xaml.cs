@@ -344,11 +344,10 @@ namespace BrateTro
         private void MainWindow_Loaded(object sender, RoutedEventArgs e)
         {
             try {
+                Visibility = Visibility.Hidden;
                 LoggerHelper.LogString("Starting up");
 
                 string loadedUserEmail = ModelHelper.RegRead("UserEmail", "").Trim().ToLower();
-
-                Visibility = Visibility.Hidden;
 
                 if (!ModelHelper.RegReadBool("TermsAgreed", false))
                 {
@@ -441,6 +440,8 @@ namespace BrateTro
                     SplashScreen splashScreen = new SplashScreen("bratetro.png");
                 splashScreen.Show(true);
                 Visibility = Visibility.Visible;
+                // A project that fails to open must not skip the licence checks below.
+                try {
                 // When started with a file argument, as from opening an associated file, that file
                 // is loaded instead of the last-saved or sample project.
                 if (Environment.GetCommandLineArgs().Length > 1)
@@ -484,6 +485,7 @@ namespace BrateTro
                     _vm.SelectFirstTask();
                 }
                 }
+                } catch (Exception ex) { LoggerHelper.LogException(ex); }
 
                 #region Load registered user
                 // find out if reg name is saved

@@ -70,7 +70,7 @@ namespace BrateTro.Helper
                 Directory.CreateDirectory(_folder);
                 File.AppendAllText(LogFile, DateTime.Now.ToString("HH:mm:ss ") + text + Environment.NewLine);
             }
-            catch (IOException)
+            catch (Exception e) when (e is IOException || e is UnauthorizedAccessException)
             {
             }
         }

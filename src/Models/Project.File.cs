@@ -153,6 +153,7 @@ namespace BrateTro.Models
         public void LoadPageLayoutFile(string path)
         {
             PageLayout = File.ReadAllText(path).DeserializeJSON<PageLayout>();
+            _vm?.NotifyPageSize();
             Notify(nameof(PageLayout));
         }
 

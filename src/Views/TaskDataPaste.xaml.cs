@@ -17,7 +17,7 @@ namespace BrateTro.Views
         /// Rows parsed from the clipboard, rebuilt on every ProcessData call and read by the OK
         /// handler to create or update tasks.
         /// </summary>
-        private List<PastedTask> TaskData;
+        private List<PastedTask> TaskData = new List<PastedTask>();
         /// <summary>
         /// Maps each field key constant to a zero-based cell index within a row. A key is present
         /// only when a header column was matched for that field.
@@ -112,7 +112,8 @@ namespace BrateTro.Views
         /// </summary>
         private void TabControl_SelectionChanged(object sender, SelectionChangedEventArgs e)
         {
-            if (tab.SelectedIndex == 1)
+            // The combo boxes' selection changes bubble up to here too; only the tab's own count.
+            if (e.OriginalSource == tab && tab.SelectedIndex == 1)
             {
                 _allowUserInteraction = false;
                 ProcessData();

@@ -6,13 +6,14 @@ using Xunit;
 namespace BrateTro.Tests
 {
     /// <summary>
-    /// Licence codes as activation, the trial and the licence window read them. Only refusals.
+    /// Licence codes as activation, the trial and the licence window read them. Only refusals:
+    /// every licence here names another computer.
     /// </summary>
     public class LicenceCodeTests
     {
-        private static Licence Licence(DateTime expiry, string computer)
+        private static Licence Licence(DateTime expiry)
         {
-            var lic = new Licence() { LicenceNumber = "L-7", IsTrial = false, Email = "user@example.com", Expiry = expiry, ComputerName = computer, HDSerialNum = "*" };
+            var lic = new Licence() { LicenceNumber = "L-7", IsTrial = false, Email = "user@example.com", Expiry = expiry, ComputerName = "SOME-OTHER-PC", HDSerialNum = "*" };
             lic.CheckSum = lic.CalcCheckSum();
             return lic;
         }
@@ -20,7 +21,7 @@ namespace BrateTro.Tests
         [Fact]
         public void CodeWithAnAlteredFieldFailsTheChecksum()
         {
-            string code = LicenceHelper.CreateCodeFromLicence(Licence(DateTime.UtcNow.AddDays(30), Environment.MachineName));
+            string code = LicenceHelper.CreateCodeFromLicence(Licence(DateTime.UtcNow.AddDays(30)));
             string altered = ModelHelper.Base64Encode(ModelHelper.Base64Decode(code).Replace("user@example.com", "other@example.com"));
 
             Licence lic = LicenceHelper.GetLicenceFromText(altered, "");
@@ -32,14 +33,14 @@ namespace BrateTro.Tests
         [Fact]
         public void ExpiredLicenceIsRefused()
         {
-            Licence lic = LicenceHelper.GetLicenceFromText(LicenceHelper.CreateCodeFromLicence(Licence(DateTime.UtcNow.AddDays(-1), Environment.MachineName)), "");
+            Licence lic = LicenceHelper.GetLicenceFromText(LicenceHelper.CreateCodeFromLicence(Licence(DateTime.UtcNow.AddDays(-1))), "");
             Assert.Equal(498, LicenceHelper.LicenceErrorCode(lic));
         }
 
         [Fact]
         public void LicenceForAnotherComputerIsRefused()
         {
-            Licence lic = Licence(DateTime.UtcNow.AddDays(30), "SOME-OTHER-PC");
+            Licence lic = Licence(DateTime.UtcNow.AddDays(30));
             Assert.Equal((int)LicenceError.OtherComputer, LicenceHelper.LicenceErrorCode(lic));
             Assert.Equal("OtherComputer", LicenceHelper.LicenceIsValid(lic));
         }

@@ -25,19 +25,31 @@ namespace BrateTro.Tests
             return lic;
         }
 
+        /// <summary>
+        /// Writes an activated, unexpired file whose checksum is taken before alter runs, so the
+        /// file never passes.
+        /// </summary>
+        private void Written(DateTime lastModified, Action<NetworkLicence> alter)
+        {
+            var lic = new NetworkLicence() { LicenceNumber = "N-1", Activated = true, Expiry = DateTime.UtcNow.AddDays(30), Users = 2, LastModified = lastModified };
+            lic.CheckSum = lic.CalcCheckSum();
+            alter(lic);
+            File.WriteAllText(_path, NetworkLicenceHelper.GetBase64TextFromLicence(lic));
+        }
+
         [Fact]
         public void FileNotActivatedIsRefused()
         {
             Saved(false, DateTime.UtcNow.AddDays(30));
             Assert.Equal(100, NetworkLicenceHelper.GetNetworkLicenceError(_path));
+            // LastModified is compared with the file's UTC write time, so it must come back as UTC.
+            Assert.Equal(DateTimeKind.Utc, NetworkLicenceHelper.GetNetworkLicenceFromFile(_path).LastModified.Value.Kind);
         }
 
         [Fact]
         public void AlteredFileFailsTheChecksum()
         {
-            var lic = Saved(true, DateTime.UtcNow.AddDays(30));
-            lic.Users = 50;
-            File.WriteAllText(_path, NetworkLicenceHelper.GetBase64TextFromLicence(lic));
+            Written(DateTime.UtcNow, lic => lic.Users = 50);
             Assert.Equal(225, NetworkLicenceHelper.GetNetworkLicenceError(_path));
         }
 
@@ -51,10 +63,8 @@ namespace BrateTro.Tests
         [Fact]
         public void FileWrittenLongAfterItsLastModifiedIsRefused()
         {
-            var lic = Saved(true, DateTime.UtcNow.AddDays(30));
-            // LastModified is compared with the file's UTC write time, so it must come back as UTC.
-            Assert.Equal(DateTimeKind.Utc, NetworkLicenceHelper.GetNetworkLicenceFromFile(_path).LastModified.Value.Kind);
-            File.SetLastWriteTimeUtc(_path, lic.LastModified.Value.AddMinutes(5));
+            DateTime now = DateTime.UtcNow;
+            Written(new DateTime(now.Year, now.Month, now.Day, now.Hour, now.Minute, 0, DateTimeKind.Utc).AddMinutes(-5), lic => { });
             Assert.Equal(988, NetworkLicenceHelper.GetNetworkLicenceError(_path));
             Assert.False(NetworkLicenceHelper.UserCanAccessNetworkLicence(_path, "a@b.c", "PC"));
         }

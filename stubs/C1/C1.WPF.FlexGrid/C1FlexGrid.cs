@@ -54,6 +54,14 @@ namespace C1.WPF.FlexGrid
             Columns.CollectionChanged += (s, e) => BuildColumns();
             _grid.SelectedCellsChanged += (s, e) => OnSelection();
             _grid.CurrentCellChanged += (s, e) => OnSelection();
+            // As in the grid stood in for, an edit ends when the focus goes on to another control of the window
+            // (its buttons read the items); focus in a popup or another window (a dialog) leaves it open.
+            _grid.IsKeyboardFocusWithinChanged += (s, e) => Dispatcher.BeginInvoke(new Action(() =>
+            {
+                if (!_grid.IsKeyboardFocusWithin && Keyboard.FocusedElement is System.Windows.Media.Visual v
+                    && PresentationSource.FromVisual(v) == PresentationSource.FromVisual(this))
+                    _grid.CommitEdit(DataGridEditingUnit.Row, true);
+            }));
         }
 
         public IEnumerable ItemsSource
@@ -270,7 +278,7 @@ namespace C1.WPF.FlexGrid
         }
 
         /// <summary>
-        /// Writes the default editor's text (if the caller left it in place), raises CellEditEnded and frees the
+        /// Writes the default editor's text (if the caller left it in place and it was changed), raises CellEditEnded and frees the
         /// editor's child so a shared editor can go into the next cell. False keeps the cell in edit.
         /// </summary>
         internal bool EndEdit(Border editor, int col, bool commit)
@@ -278,7 +286,7 @@ namespace C1.WPF.FlexGrid
             int row = _grid.Items.IndexOf(editor.DataContext);
             if (commit)
             {
-                if (editor.Child is CellEditor box)
+                if (editor.Child is CellEditor box && box.Text != (string)box.Tag)
                 {
                     try { this[row, col] = box.Text; }
                     catch (Exception ex) when (ex is FormatException || ex is NotSupportedException || ex is ArgumentException) { return false; }
@@ -360,7 +368,7 @@ namespace C1.WPF.FlexGrid
             protected override FrameworkElement GenerateEditingElement(DataGridCell cell, object dataItem)
             {
                 string text = Convert.ToString(CellValue(dataItem, _column), CultureInfo.CurrentCulture);
-                return new Border { DataContext = dataItem, Child = new CellEditor { Text = text } };
+                return new Border { DataContext = dataItem, Child = new CellEditor { Text = text, Tag = text } };
             }
 
             protected override object PrepareCellForEdit(FrameworkElement editingElement, RoutedEventArgs editingEventArgs)
@@ -373,7 +381,12 @@ namespace C1.WPF.FlexGrid
                     if (editingEventArgs is TextCompositionEventArgs typed) { box.Text = typed.Text; box.CaretIndex = box.Text.Length; }
                     else box.SelectAll();
                 }
-                else editor.Child?.Focus();
+                else
+                {
+                    // the caller's editor is templated first, so an editable combo box passes the focus to its text
+                    editor.UpdateLayout();
+                    editor.Child?.Focus();
+                }
                 return null;
             }
 
