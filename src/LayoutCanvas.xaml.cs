@@ -86,8 +86,9 @@ namespace BrateTro
             canvas.Margin = legend.Margin;
             canvas.HorizontalAlignment = legend.HorizontalAlignment;
             canvas.VerticalAlignment = legend.VerticalAlignment;
-            canvas.Height = legend.Height;
-            canvas.Width = legend.Width;
+            // A stretched side is left unset: a set size would centre the canvas in its box.
+            if (legend.VerticalAlignment != VerticalAlignment.Stretch) canvas.Height = legend.Height;
+            if (legend.HorizontalAlignment != HorizontalAlignment.Stretch) canvas.Width = legend.Width;
 
             // Both margins are at least 20. A font size of 60 gives 30 and 20. leftMargin is used
             // vertically below and rightMargin horizontally.

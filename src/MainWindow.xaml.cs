@@ -2312,6 +2312,7 @@ namespace BrateTro
                 // for each shape - draw it to report, sleeping to allow graphics to draw
                 mainChartCtrl.Draw();
                 await _vm.ShowWaitFormNow("Adding layer " + s.Name + "...");
+                await System.Threading.Tasks.Task.Delay(2000);
 
                // The shape Id fills every element id, so "check{Id}" and "img{Id}" pair up; the
                // page script maps one to the other by swapping "img" for "check" in the id. Names
@@ -2328,7 +2329,6 @@ namespace BrateTro
                 images += im;
 
                 s.ChartValues.Visible = false;
-                await System.Threading.Tasks.Task.Delay(2000);
             }
 
 
