@@ -12,6 +12,22 @@ namespace BrateTro.Helper
         }
 
         /// <summary>
+        /// The image held in a Base64 string, or null for none.
+        /// </summary>
+        public static BitmapImage GetImageFromBase64(string base64)
+        {
+            if (string.IsNullOrEmpty(base64))
+                return null;
+            var image = new BitmapImage();
+            image.BeginInit();
+            image.CacheOption = BitmapCacheOption.OnLoad;
+            image.StreamSource = new MemoryStream(Convert.FromBase64String(base64));
+            image.EndInit();
+            image.Freeze();
+            return image;
+        }
+
+        /// <summary>
         /// The image turned a quarter turn clockwise.
         /// </summary>
         public static BitmapImage RotateImage(BitmapSource image)

@@ -4,6 +4,7 @@ using System.Collections.ObjectModel;
 using System.Runtime.Serialization;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
+using BrateTro.Helper;
 
 namespace BrateTro.Models
 {
@@ -152,7 +153,7 @@ namespace BrateTro.Models
         /// </summary>
         public BitmapImage ImageBitmap
         {
-            get => _imageBitmap ?? (_imageBitmap = Graphic.ImageFromBase64(ImageBase64));
+            get => _imageBitmap ?? (_imageBitmap = BitmapHelper.GetImageFromBase64(ImageBase64));
             set => _imageBitmap = value;
         }
     }

@@ -1,11 +1,11 @@
 using System;
 using System.ComponentModel;
-using System.IO;
 using System.Linq;
 using System.Runtime.Serialization;
 using System.Windows;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
+using BrateTro.Helper;
 using BrateTro.ViewModels;
 
 namespace BrateTro.Models
@@ -34,7 +34,7 @@ namespace BrateTro.Models
         /// </summary>
         public Graphic(Graphic copy)
         {
-            Library.CopySaved(copy, this);
+            Project.CopyMembers(copy, this);
             Id = Guid.NewGuid();
         }
 
@@ -95,7 +95,7 @@ namespace BrateTro.Models
         public void InitImage()
         {
             if (Image == null)
-                Image = ImageFromBase64(ImageBase64);
+                Image = BitmapHelper.GetImageFromBase64(ImageBase64);
         }
 
         /// <summary>
@@ -109,22 +109,6 @@ namespace BrateTro.Models
             Task task = vm.Project.Tasks.FirstOrDefault(t => t.Id == TaskId);
             if (task != null)
                 Text = string.IsNullOrEmpty(task.Description) ? task.Name : task.Description;
-        }
-
-        /// <summary>
-        /// The image held in a Base64 string, or null for none.
-        /// </summary>
-        internal static BitmapImage ImageFromBase64(string base64)
-        {
-            if (string.IsNullOrEmpty(base64))
-                return null;
-            var image = new BitmapImage();
-            image.BeginInit();
-            image.CacheOption = BitmapCacheOption.OnLoad;
-            image.StreamSource = new MemoryStream(Convert.FromBase64String(base64));
-            image.EndInit();
-            image.Freeze();
-            return image;
         }
     }
 }

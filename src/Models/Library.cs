@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using System.Windows;
@@ -183,17 +182,8 @@ namespace BrateTro.Models
         public void Copy(Library source)
         {
             Guid id = Id;
-            CopySaved(source, this);
+            Project.CopyMembers(source, this);
             Id = id;
-        }
-
-        /// <summary>
-        /// Copies every [DataMember] property of source onto target.
-        /// </summary>
-        internal static void CopySaved(object source, object target)
-        {
-            foreach (var p in source.GetType().GetProperties().Where(p => p.IsDefined(typeof(DataMemberAttribute), false)))
-                p.SetValue(target, p.GetValue(source));
         }
 
         /// <summary>

@@ -3,6 +3,7 @@ using System.Runtime.Serialization;
 using System.Windows;
 using System.Windows.Media;
 using System.Windows.Media.Imaging;
+using BrateTro.Helper;
 
 namespace BrateTro.Models
 {
@@ -30,7 +31,7 @@ namespace BrateTro.Models
 
         public PageGraphic(PageGraphic copy)
         {
-            Library.CopySaved(copy, this);
+            Project.CopyMembers(copy, this);
         }
 
         /// <summary>
@@ -93,7 +94,7 @@ namespace BrateTro.Models
         public void InitImage()
         {
             if (Image == null)
-                Image = Graphic.ImageFromBase64(ImageBase64);
+                Image = BitmapHelper.GetImageFromBase64(ImageBase64);
         }
     }
 }

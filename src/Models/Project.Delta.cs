@@ -1,10 +1,10 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.Serialization;
+using BrateTro.Helper;
 
 namespace BrateTro.Models
 {
@@ -35,8 +35,8 @@ namespace BrateTro.Models
             DiffList(d, a.Graphics, b.Graphics, g => g.Id, p => p.Graphics);
             if (!Same(a.PageLayout, b.PageLayout))
             {
-                PageLayout layout = Clone(a.PageLayout);
-                d._changes.Add(p => CopyMembers(Clone(layout), p.PageLayout));
+                PageLayout layout = ModelHelper.DeepClone(a.PageLayout);
+                d._changes.Add(p => CopyMembers(ModelHelper.DeepClone(layout), p.PageLayout));
             }
             if (a.PositionPrefix != b.PositionPrefix || a.PositionSuffix != b.PositionSuffix)
             {
@@ -70,7 +70,7 @@ namespace BrateTro.Models
             for (int i = 0; i < a.Count; i++)
             {
                 if (!old.TryGetValue(keys[i], out T item) || !Same(a[i], item))
-                    changed.Add(keys[i], Clone(a[i]));
+                    changed.Add(keys[i], ModelHelper.DeepClone(a[i]));
             }
             if (changed.Count > 0 || !keys.SequenceEqual(oldKeys))
                 d._changes.Add(p => Merge(list(p), keys, changed, key));
@@ -93,9 +93,9 @@ namespace BrateTro.Models
                 if (changed.TryGetValue(k, out T value))
                 {
                     if (exists)
-                        CopyMembers(Clone(value), item);
+                        CopyMembers(ModelHelper.DeepClone(value), item);
                     else
-                        item = Clone(value);
+                        item = ModelHelper.DeepClone(value);
                 }
                 else if (!exists)
                     continue;
@@ -162,23 +162,15 @@ namespace BrateTro.Models
                 && SavedFields(a.GetType()).All(m => Same(m.GetValue(a), m.GetValue(b)));
         }
 
-        private static void CopyMembers(object from, object to)
+        /// <summary>
+        /// Copies every saved member of from onto to.
+        /// </summary>
+        internal static void CopyMembers(object from, object to)
         {
             foreach (var m in SavedProperties(to.GetType()).Where(m => m.CanWrite))
                 m.SetValue(to, m.GetValue(from));
             foreach (var m in SavedFields(to.GetType()))
                 m.SetValue(to, m.GetValue(from));
-        }
-
-        private static T Clone<T>(T item)
-        {
-            var serializer = new DataContractSerializer(item.GetType());
-            using (var stream = new MemoryStream())
-            {
-                serializer.WriteObject(stream, item);
-                stream.Position = 0;
-                return (T)serializer.ReadObject(stream);
-            }
         }
 
         /// <summary>

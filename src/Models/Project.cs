@@ -325,15 +325,17 @@ namespace BrateTro.Models
         /// </summary>
         public void FitViewOptions(bool time, bool distance)
         {
-            if (time && TaskDates().Any())
+            List<DateTime> dates = time ? TaskDates().ToList() : new List<DateTime>();
+            if (dates.Any())
             {
-                ActiveChart.StartFilter = MinDate;
-                ActiveChart.EndFilter = MaxDate;
+                ActiveChart.StartFilter = dates.Min();
+                ActiveChart.EndFilter = dates.Max();
             }
-            if (distance && TaskPositions().Any())
+            List<double> positions = distance ? TaskPositions().ToList() : new List<double>();
+            if (positions.Any())
             {
-                ActiveChart.StartPosition = TaskPositions().Min();
-                ActiveChart.EndPosition = TaskPositions().Max();
+                ActiveChart.StartPosition = positions.Min();
+                ActiveChart.EndPosition = positions.Max();
             }
         }
 
