@@ -38,7 +38,7 @@ namespace BrateTro.Models
                 {
                     db.Open();
                     var udfs = new Dictionary<string, AstaField>();
-                    command.CommandText = "SELECT d.ID, d.UDF_NAME, d.TABLE_NAME, COUNT(v.DATA_AS_NUMBER) + COUNT(v.DATA_AS_FLOAT), COUNT(v.DATA_AS_DATE), COUNT(v.DATA_AS_NOTE) FROM UDF_DEFN d LEFT JOIN UDF_DATA v ON v.UDF_ID = d.ID WHERE d.TABLE_NAME IN ('TASK', 'EXPANDED_TASK', 'MILESTONE', 'HAMMOCK_TASK', 'BAR') GROUP BY d.ID, d.UDF_NAME, d.TABLE_NAME";
+                    command.CommandText = "SELECT d.UDF_ID, d.UDF_NAME, CASE d.OBJ_TYPE WHEN 16 THEN 'BAR' WHEN 20 THEN 'TASK' ELSE 'MILESTONE' END, COUNT(v.DATA_AS_NUMBER) + COUNT(v.DATA_AS_FLOAT), COUNT(v.DATA_AS_DATE), COUNT(v.DATA_AS_NOTE) FROM UDF_DEFN d LEFT JOIN UDF_DATA v ON v.UDF_ID = d.UDF_ID WHERE d.OBJ_TYPE IN (16, 20, 21) GROUP BY d.UDF_ID, d.UDF_NAME, d.OBJ_TYPE";
                     using (var reader = command.ExecuteReader())
                     {
                         while (reader.Read())

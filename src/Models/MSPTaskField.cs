@@ -46,7 +46,8 @@ namespace BrateTro.Models
 
         public static double? GetTaskNumberFromStr(string id, net.sf.mpxj.Task t)
         {
-            return IsCustom(id, "Number", out int index) ? t.getNumber(index) : null;
+            // MS Project leaves a custom number that is zero out of the file, so a missing one reads 0
+            return IsCustom(id, "Number", out int index) ? t.getNumber(index) ?? 0 : null;
         }
 
         public static string GetTaskTextFromStr(string id, net.sf.mpxj.Task t)

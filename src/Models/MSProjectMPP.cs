@@ -24,7 +24,10 @@ namespace BrateTro.Models
         {
             // The dialog edits a fresh MSPData for this file; its result is only used when the
             // user confirms.
-            MSProjectMPPOpen df = new MSProjectMPPOpen(new MSPData(fileName));
+            MSPData data = ReadData(fileName);
+            if (data == null)
+                return null;
+            MSProjectMPPOpen df = new MSProjectMPPOpen(data);
             if (df.ShowDialog() == true)
             {
                 return LoadMSPFromFile(fileName,vm,df.Data);
@@ -38,10 +41,30 @@ namespace BrateTro.Models
 
         public static void ImportFromFile(Models.Project p, string fileName, MainViewModel vm)
         {
-            MSProjectMPPOpen df = new MSProjectMPPOpen(new MSPData(fileName));
+            MSPData data = ReadData(fileName);
+            if (data == null)
+                return;
+            MSProjectMPPOpen df = new MSProjectMPPOpen(data);
             if (df.ShowDialog() == true)
             {
                 AddMSPFromFile(p, fileName, vm, df.Data);
+            }
+        }
+
+        /// <summary>
+        /// Null, after telling the user, when the file can't be read (a binary .mpp or not a project file).
+        /// </summary>
+        static MSPData ReadData(string fileName)
+        {
+            try
+            {
+                return new MSPData(fileName);
+            }
+            catch (Exception ex)
+            {
+                LoggerHelper.LogException(ex);
+                MessageBox.Show(ex.Message);
+                return null;
             }
         }
 

@@ -846,11 +846,11 @@ namespace BrateTro.Models
                 case "Oracle":
                     if (ModelHelper.RegReadBool("p6" + con.Name + "Trusted", false))
                     {
-                        return new OracleConnection("Data Source=" + con.Database + "; Integrated Security=yes;");
+                        return new OracleConnection("Data Source=" + con.Database + "; User Id=/;");
                     }
                     else
                     {
-                        return new OracleConnection("Data Source=" + con.Database + "; User id=" + con.Username + "; Password=" + ModelHelper.ReadPassword("p6" + con.Name + "Password"));
+                        return new OracleConnection("Data Source=" + con.Database + "; User id=" + ModelHelper.RegRead("p6" + con.Name + "UserName", con.Username) + "; Password=" + ModelHelper.ReadPassword("p6" + con.Name + "Password"));
                     }
                 default:
                     MessageBox.Show("Sorry, we don't support the " + con.DriverName + " database connection yet.");

@@ -215,6 +215,12 @@ namespace BrateTro.Models
                 case SourceDataType.Safran:
                     ds.Safran.ReSync(this, _vm, ds.Id);
                     break;
+                case SourceDataType.PrimaveraXER:
+                    MessageBox.Show("Sorry, you can't re-sync an XER file. Try copying and pasting your updated data from Primavera to BrateTro via the Task Data grid.");
+                    break;
+                default:
+                    MessageBox.Show("Sorry, can't re-sync this file because it's not associated with a source project. Try copying and pasting your updated data from Primavera to BrateTro via the Task Data grid.");
+                    break;
             }
         }
 

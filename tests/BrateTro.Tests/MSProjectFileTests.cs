@@ -28,6 +28,7 @@ namespace BrateTro.Tests
       <ExtendedAttribute><FieldID>188743731</FieldID><Value>TRACK</Value></ExtendedAttribute>
       <ExtendedAttribute><FieldID>188743767</FieldID><Value>1250.5</Value></ExtendedAttribute>
     </Task>
+    <Task><UID>2</UID><Name>Rail km 0</Name></Task>
   </Tasks>
 </Project>");
         }
@@ -51,6 +52,13 @@ namespace BrateTro.Tests
             Assert.Equal(new DateTime(2024, 2, 5, 8, 0, 0), MSPTaskField.GetTaskDateFromStr("Start", task));
             Assert.Null(MSPTaskField.GetTaskNumberFromStr("None", task));
             Assert.Null(MSPTaskField.GetTaskDateFromStr("EarlyFinish", task));
+        }
+
+        [Fact]
+        public void ANumberFieldThatMSProjectLeavesOutForZeroReadsZero()
+        {
+            var task = ProjectReaderUtility.getProjectReader(_path).read(_path).getTasks().get(2);
+            Assert.Equal(0, MSPTaskField.GetTaskNumberFromStr("Number1", task));
         }
     }
 }
