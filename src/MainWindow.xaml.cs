@@ -365,8 +365,10 @@ namespace BrateTro
                         return;
                     }
                 }
-                //when using network installation - or any MSI we must look for a member of the demand mob 'LicenseMSI'
-                if (!string.IsNullOrEmpty(ModelHelper.RegRead("LicenseMSI", "")))
+                // A network install (the installer's 'LicenseMSI', or a network licence location as the
+                // activation page's Network Licence button sets) renews its seat at each start.
+                if (!string.IsNullOrEmpty(ModelHelper.RegRead("LicenseMSI", "")) ||
+                    !string.IsNullOrEmpty(ModelHelper.RegRead("NetworkLicenceLocation", System.Configuration.ConfigurationManager.AppSettings["NetworkLicenceLocation"])))
                 {
                     if (string.IsNullOrEmpty(loadedUserEmail))
                     {
@@ -516,6 +518,12 @@ namespace BrateTro
                     dispatcherTimer.Tick += new EventHandler(dispatcherTimer_Tick);
                     dispatcherTimer.Interval = new TimeSpan(0, 10, 0);    // 10 mins
                     dispatcherTimer.Start();
+                }
+
+                if (!ModelHelper.RegReadBool("HideBetaDisclaimer", false))
+                {
+                    BetaNotification beta = new BetaNotification();
+                    beta.ShowDialog();
                 }
 
                 RedrawCanvas();
@@ -2424,22 +2432,19 @@ namespace BrateTro
 
             string networkLocation = ModelHelper.RegRead("NetworkLicenceLocation", System.Configuration.ConfigurationManager.AppSettings["NetworkLicenceLocation"]);
             Licence lic = LicenceHelper.GetInstalledLicense();
-            if ((lic != null) && (LicenceHelper.LicenceErrorCode(lic) == 0))
+            // A licence from the network licence file is shown with its users, before the local licence it gave.
+            string fileName = string.IsNullOrEmpty(networkLocation) ? null : System.IO.Path.Combine(networkLocation, "TCNetwork.lic");
+            if (fileName != null && LicenceGenerator.ModelHelpers.NetworkLicenceHelper.GetNetworkLicenceFromFile(fileName) != null)
+            {
+                // show network users
+                NetworkLicenceUsers wnd = new NetworkLicenceUsers(fileName);
+                wnd.ShowDialog();
+            }
+            else if ((lic != null) && (LicenceHelper.LicenceErrorCode(lic) == 0))
             {
                 // show stand alone licence and users menu
                 LicenceWindow wnd = new LicenceWindow();
                 wnd.ShowDialog();
-            }
-            else if (!string.IsNullOrEmpty(networkLocation))
-            {
-                // show network users
-                string fileName = System.IO.Path.Combine(networkLocation, "TCNetwork.lic");
-
-                if (LicenceGenerator.ModelHelpers.NetworkLicenceHelper.GetNetworkLicenceFromFile(fileName) != null)
-                {
-                    NetworkLicenceUsers wnd = new NetworkLicenceUsers(fileName);
-                    wnd.ShowDialog();
-                }
             } else
             {
                 MessageBox.Show("Uknown licence");

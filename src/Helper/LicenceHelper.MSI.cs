@@ -12,8 +12,8 @@ namespace BrateTro.Helper
         /// <summary>
         /// A network install takes its licence from the network licence file: the user's seat in
         /// the pool is renewed, and this computer's licence runs until the seat (or the network
-        /// licence) expires. Without a seat, or when the file can't be used, the installed licence
-        /// stays as it is.
+        /// licence) expires. Without a seat, while a seat is checked out to this computer, or when
+        /// the file can't be used, the installed licence stays as it is.
         /// </summary>
         public static void CheckForMSI()
         {
@@ -25,6 +25,13 @@ namespace BrateTro.Helper
             string computer = Environment.MachineName;
             try
             {
+                // A seat checked out to this computer is used through its own licence until it is returned.
+                Licence installed = GetInstalledLicense();
+                NetworkLicence file = NetworkLicenceHelper.GetNetworkLicenceFromFile(path);
+                if (installed != null && LicenceErrorCode(installed) == 0 && file != null &&
+                    file.Checkouts.Any(c => c.CheckedOut && c.InUse && c.Email == email && c.ComputerName == computer))
+                    return;
+
                 if (!NetworkLicenceHelper.AddUserToPool(path, email, computer, Path.Combine(folder, "TCNetwork.log")))
                     return;
 

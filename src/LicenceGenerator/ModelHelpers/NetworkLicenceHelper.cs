@@ -213,9 +213,15 @@ namespace LicenceGenerator.ModelHelpers
             {
                 NetworkLicence lic = GetNetworkLicenceFromFile(path);
                 if (!lic.AllowRemoteCheckouts)
+                {
+                    message = "The network licence does not allow remote check-outs.";
                     return null; // Admins do not allow this
+                }
                 if (days < lic.MinCheckoutDays)
+                {
+                    message = string.Format("The licence must be checked out for at least {0} days.", lic.MinCheckoutDays);
                     return null; // does not meet the minimum
+                }
 
 
                 var userInfo = lic.Checkouts.FirstOrDefault(c => !c.CheckedOut && c.Email == userEmail && c.ComputerName == userComputer);
@@ -223,6 +229,7 @@ namespace LicenceGenerator.ModelHelpers
                 if (userInfo == null)
                 { // not already there     
                     userInfo = new CheckedOutUser() { Id = Guid.NewGuid(), Email = userEmail, ComputerName = userComputer };
+                    lic.Checkouts.Add(userInfo);
                 }
                 userInfo.Expires = DateTime.UtcNow.AddDays(days);
 
@@ -258,7 +265,26 @@ namespace LicenceGenerator.ModelHelpers
                 return checkedout;
             }
             // no licences free for this user
+            message = "There is no free licence for you in the network licence file.";
             return null;
+        }
+
+        /// <summary>
+        /// Gives the seat checked out to this user on this computer back to the pool, so the next
+        /// start renews it there. False when the file fails its checks or there is no such seat.
+        /// </summary>
+        public static bool ReturnUser(string path, string userEmail, string userComputer)
+        {
+            if (GetNetworkLicenceError(path) != 0)
+                return false;
+
+            NetworkLicence lic = GetNetworkLicenceFromFile(path);
+            var userInfo = lic.Checkouts.FirstOrDefault(c => c.CheckedOut && c.Email == userEmail && c.ComputerName == userComputer);
+            if (userInfo == null)
+                return false;
+
+            userInfo.SetCheckedOut(false);
+            return SaveNetworkLicence(path, lic);
         }
 
         public static string GetDetailSummary(NetworkLicence lic)
