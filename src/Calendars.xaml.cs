@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using System.Windows;
 using System.Windows.Controls;
 using C1.WPF.FlexGrid;
+using BrateTro.Helper;
 using BrateTro.Models;
 using BrateTro.ViewModels;
 using Microsoft.Win32;
@@ -179,10 +180,29 @@ namespace BrateTro
 
 		private void Button_Click_Load(object sender, RoutedEventArgs e)
 		{
+			var ofd = new OpenFileDialog();
+			ofd.DefaultExt = "tccal";
+			ofd.Filter = "BrateTro Calendar Files | *.tccal";
+
+			if (ofd.ShowDialog() == true)
+			{
+				_vm.Project.LoadCalendarsFromFile(ofd.FileName);
+				// the exception grid held the list of a calendar now replaced
+				listCalsEx.ItemsSource = null;
+				_vm.RedrawCanvas();
+			}
 		}
 
 		private void Button_Click_SaveAs(object sender, RoutedEventArgs e)
 		{
+			var sfd = new SaveFileDialog();
+			sfd.DefaultExt = "tccal";
+			sfd.Filter = "BrateTro Calendar Files | *.tccal";
+
+			if (sfd.ShowDialog() == true)
+			{
+				System.IO.File.WriteAllText(sfd.FileName, ModelHelper.SerializeJSON(_vm.Project.Calendars));
+			}
 		}
 
 		private void Button_Click_PasteExceptions(object sender, RoutedEventArgs e)

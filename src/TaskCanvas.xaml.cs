@@ -478,7 +478,7 @@ namespace BrateTro
             }
             // The critical look is used only when the chart shows critical tasks and the task is
             // critical.
-            shape.DrawEndShape(_vm, task, this, basex, basey, secx, secy, opacity, showcrit && task.Critical);
+            shape.DrawEndShape(_vm, task.Library, this, basex, basey, secx, secy, opacity, showcrit && task.Critical);
 
         }
         private void MyCanvas_MouseMove(object sender, MouseEventArgs e)

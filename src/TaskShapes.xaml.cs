@@ -234,8 +234,9 @@ namespace BrateTro
                         // This relies on PrepareCellForEdit having created _libraryShapeControl
                         // for this same edit.
                         case 0:
-                            // copy the values back into the selected library item
-                            rowItem.Copy(_libraryShapeControl.DataContext as Library);
+                            // copy the values back into the selected library item, unless the dialog was cancelled
+                            if (_libraryShapeControl.DialogResult == true)
+                                rowItem.Copy(_libraryShapeControl.DataContext as Library);
                             break;
                         case 3:
                             // The cast relies on the combo item order matching ShapeType.

@@ -20,11 +20,10 @@ namespace BrateTro.Models
         /// <summary>
         /// Draws the marker centred on x, y of the canvas. An arrow head points away from x2, y2,
         /// the other end of the task, when that is known. A critical task gets the criticality
-        /// outline of the chart.
+        /// outline of the chart (vm is read only then).
         /// </summary>
-        public void DrawEndShape(MainViewModel vm, Task task, TaskCanvas canvas, double x, double y, double? x2, double? y2, double opacity, bool critical)
+        public void DrawEndShape(MainViewModel vm, Library lib, Canvas canvas, double x, double y, double? x2, double? y2, double opacity, bool critical)
         {
-            Library lib = task.Library;
             double r = Math.Max(4, 1.5 * lib.LineThickness);
             Shape s;
             if (ShapeType == EndShapeType.circle)

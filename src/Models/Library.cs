@@ -187,11 +187,17 @@ namespace BrateTro.Models
         }
 
         /// <summary>
-        /// Draws the sample over the whole canvas less the margin (the shape previews).
+        /// Draws the sample over the whole canvas less the margin (the shape previews), with its
+        /// start and end markers.
         /// </summary>
         public void DrawSample(Canvas c, bool clear, double margin)
         {
-            DrawSample(c, clear, margin, margin, Math.Max(0, c.ActualWidth - 2 * margin), Math.Max(0, c.ActualHeight - 2 * margin), null, 0, null);
+            double w = Math.Max(0, c.ActualWidth - 2 * margin), h = Math.Max(0, c.ActualHeight - 2 * margin);
+            DrawSample(c, clear, margin, margin, w, h, null, 0, null);
+            if (StartShape != null && StartShape.ShapeType != EndShapeType.none)
+                StartShape.DrawEndShape(null, this, c, margin, margin, margin + w, margin + h, 1 - ChartValues.Transparency, false);
+            if (EndShape != null && EndShape.ShapeType != EndShapeType.none)
+                EndShape.DrawEndShape(null, this, c, margin + w, margin + h, margin, margin, 1 - ChartValues.Transparency, false);
         }
 
         public void DrawSampleForGrid(Canvas c)

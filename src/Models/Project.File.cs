@@ -133,6 +133,15 @@ namespace BrateTro.Models
         }
 
         /// <summary>
+        /// Replaces the calendars; FixCalendars sorts their exceptions and indexes them again.
+        /// </summary>
+        public void LoadCalendarsFromFile(string path)
+        {
+            Replace(Calendars, File.ReadAllText(path).DeserializeJSON<ObservableCollection<Calendar>>());
+            FixCalendars();
+        }
+
+        /// <summary>
         /// Replaces the active chart's annotations.
         /// </summary>
         public void LoadGraphicsFromFile(string path)

@@ -1,6 +1,8 @@
+using System;
 using System.ComponentModel;
 using System.Runtime.InteropServices.ComTypes;
 using System.Windows;
+using System.Windows.Controls;
 using BrateTro.Models;
 
 namespace BrateTro.Views
@@ -13,6 +15,7 @@ namespace BrateTro.Views
         public LibraryShapeControl()
         {
             InitializeComponent();
+            startShape.ItemsSource = endShape.ItemsSource = Enum.GetValues(typeof(EndShapeType));
             Loaded += LibraryShapeControl_Loaded;
             // Fires on every DataContext assignment, including before Loaded, so the preview can
             // be drawn before the window is shown.
@@ -35,6 +38,8 @@ namespace BrateTro.Views
                 lib.PropertyChanged += Lib_PropertyChanged;
                 // Appends to the XAML title "Library: ", so the name follows that prefix.
                 this.Title += lib.Name;
+                startShape.SelectedItem = lib.StartShape?.ShapeType ?? EndShapeType.none;
+                endShape.SelectedItem = lib.EndShape?.ShapeType ?? EndShapeType.none;
             }
 
             Redraw();
@@ -43,6 +48,17 @@ namespace BrateTro.Views
         private void Lib_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             Redraw();
+        }
+
+        // A new marker each time: the copy edited here shares its markers with the shape in the grid.
+        private void startShape_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            (this.DataContext as Library).StartShape = new EndShape { ShapeType = (EndShapeType)startShape.SelectedItem };
+        }
+
+        private void endShape_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            (this.DataContext as Library).EndShape = new EndShape { ShapeType = (EndShapeType)endShape.SelectedItem };
         }
 
         private void Redraw()

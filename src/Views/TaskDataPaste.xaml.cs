@@ -78,6 +78,8 @@ namespace BrateTro.Views
             _project = _vm.Project;
             this.InitializeComponent();
             Headers = new List<string>();
+            // The combo boxes list Headers, so they need the context before the Data tab parses.
+            DataContext = this;
 
             if (Clipboard.ContainsText())
             {
@@ -85,12 +87,10 @@ namespace BrateTro.Views
                 clip = clip.Replace("\r\n", "\r");
                 clip = clip.Replace("\n", "\r");
                 clipboard.Text = clip;
-                // Switching to the Data tab while the handlers are still suppressed only parses
-                // once the window has loaded.
+                // Switching to the Data tab parses the text at once.
                 tab.SelectedIndex = 1;
             }
 
-            DataContext = this;
             this.Loaded += TaskDataPaste_Loaded;
 
             bestFit.IsChecked = ModelHelper.RegReadBool("Paste-bestfit", true);

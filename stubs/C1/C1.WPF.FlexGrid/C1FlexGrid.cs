@@ -197,6 +197,8 @@ namespace C1.WPF.FlexGrid
         private void OnItemsSource()
         {
             if (_source != null) CollectionChangedEventManager.RemoveHandler(_source, OnSourceChanged);
+            // an open edit is ended while its row is still there
+            _grid.CommitEdit(DataGridEditingUnit.Row, true);
             _grid.ItemsSource = null;
             _view?.DetachFromSourceCollection();
             IEnumerable items = ItemsSource;
