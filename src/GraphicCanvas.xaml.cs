@@ -309,10 +309,10 @@ namespace BrateTro
                 g.RotateOffset = _vm.Project.ActiveChart.RotateChart ? 90 : 0;
 
                 var gc = new ChartGraphic(_vm, this);
-                gc.DataContext = g;
 
                 g.InitImage();
                 g.InitText(_vm);
+                gc.DataContext = g;
                 bool ok = true;
                 switch (g.LinkedTo)
                 {

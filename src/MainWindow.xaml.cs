@@ -1507,6 +1507,9 @@ namespace BrateTro
         /// </summary>
         private async void Print()
         {
+            // The page prints as from the File menu, without the layout editing marks.
+            bool editing = _vm.IsEditingLayout;
+            _vm.IsEditingLayout = false;
             try
             {
                 PrintDialog printDlg = new PrintDialog();
@@ -1567,6 +1570,7 @@ namespace BrateTro
                 System.Windows.MessageBox.Show(ex.Message);
                 LoggerHelper.LogException(ex);
             }
+            _vm.IsEditingLayout = editing;
         }
 
         /// <summary>
@@ -1575,9 +1579,11 @@ namespace BrateTro
         /// </summary>
         private void ExportPDF()
         {
+            // Leaving the layout editing redraws the page as from the File menu.
+            bool editing = _vm.IsEditingLayout;
+            _vm.IsEditingLayout = false;
             try
             {
-                RedrawCanvas();
                 var dlg = new Microsoft.Win32.SaveFileDialog();
                 dlg.FileName = (_vm.Project.FileName + "-" + _vm.Project.ActiveChart.ChartName)
                                 .Replace("<", "").Replace(">", "").Replace(":", "-");
@@ -1624,6 +1630,7 @@ namespace BrateTro
                 System.Windows.MessageBox.Show(ex.Message);
                 LoggerHelper.LogException(ex);
             }
+            _vm.IsEditingLayout = editing;
         }
         private void ShowResyncOptions()
         {
@@ -1960,7 +1967,8 @@ namespace BrateTro
             else if (_vm.ActiveGraphic != null)
             {
                 _vm.Project.ActiveChart.Annotations.Remove(_vm.ActiveGraphic);
-                _vm.HilightGraphic(null);
+                _vm.ActiveGraphic = null;
+                _vm.RedrawCanvas();
             }
         }
 
@@ -2663,6 +2671,19 @@ namespace BrateTro
                 double upChart = scrollForCanvas.VerticalOffset + (newZoom - oldZoom) * p.Y;
                 scrollForCanvas.ScrollToVerticalOffset(upChart);
                 scrollForCanvas.ScrollToHorizontalOffset(leftChart);
+                e.Handled = true;
+            }
+        }
+
+        /// <summary>
+        /// A click in the chart gives the scroll viewer the focus, and it would scroll on
+        /// Ctrl+arrows; they move the active task instead, as the window's shortcuts do.
+        /// </summary>
+        private void ScrollForCanvas_PreviewKeyDown(object sender, KeyEventArgs e)
+        {
+            if ((Keyboard.IsKeyDown(Key.LeftCtrl) || Keyboard.IsKeyDown(Key.RightCtrl)) && e.Key >= Key.Left && e.Key <= Key.Down)
+            {
+                MainWindow_KeyDown(sender, e);
                 e.Handled = true;
             }
         }

@@ -323,7 +323,8 @@ namespace BrateTro.ViewModels
 
             set
             {
-                Project.PageLayout.IsPortrait = !value;
+                if (value)
+                    Project.PageLayout.IsPortrait = false;
                 NotifyPageSize();
                 MainWindow.RedrawCanvas();
             }
@@ -341,7 +342,8 @@ namespace BrateTro.ViewModels
 
             set
             {
-                Project.PageLayout.IsPortrait = value;
+                if (value)
+                    Project.PageLayout.IsPortrait = true;
                 NotifyPageSize();
                 MainWindow.RedrawCanvas();
             }

@@ -89,8 +89,8 @@ namespace BrateTro.ViewModels
 
 
         /// <summary>
-        /// Returns false only when the user cancels. Yes saves before closing; No closes without
-        /// saving.
+        /// Returns false when the user cancels or the save does not happen. Yes saves before
+        /// closing; No closes without saving.
         /// </summary>
         public bool CanCloseFile()
         {
@@ -103,7 +103,7 @@ namespace BrateTro.ViewModels
                         return false;
 
                     if (result == MessageBoxResult.Yes)
-                        Project.Save();
+                        return Project.Save();
                     
                 }
             }
