@@ -88,6 +88,7 @@ namespace BrateTro
 				newCal = $"CAL {calNum}";
 			}
 			_vm.Project.Calendars.Add(new Models.Calendar { Name = newCal });
+			_vm.Project.Notify(nameof(Project.Calendars));
 		}
 
 
@@ -144,6 +145,7 @@ namespace BrateTro
 			// Stores the edited value as text in the same dd-MMM-yyyy form.
 			string val = $"{_dateEditor.DateTime.Value:dd-MMM-yyyy}";
 			listCalsEx[e.Row, e.Column] = val;
+			_vm.Project.Notify(nameof(Project.Calendars));
 		}
 
 		private void listCals_PrepareCellForEdit(object sender, CellEditEventArgs e)
@@ -175,6 +177,7 @@ namespace BrateTro
 				// new colour.
 				listCals.Rows[e.Row].DataItem = null;
 				listCals.Rows[e.Row].DataItem = cal;
+				_vm.Project.Notify(nameof(Project.Calendars));
 			}
 		}
 

@@ -31,7 +31,7 @@ namespace BrateTro
 
     private void TextBox_LostFocus(object sender,RoutedEventArgs e)
     {
-      _vm.RedrawCanvas();
+      _vm.Project.Notify(nameof(Models.Project.Charts));
     }
 
     private void CheckBox_Checked(object sender,RoutedEventArgs e)

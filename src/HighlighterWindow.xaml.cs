@@ -153,7 +153,7 @@ namespace BrateTro
                 _vm.Project.LoadHighlightersFromFile(savefile.FileName);
                 // Loading replaces the chart's bands, so the canvas is redrawn at once rather than
                 // waiting for OK.
-                _vm.RedrawCanvas();
+                _vm.Project.Notify(nameof(ChartOptions.HighLighters));
             }
         }
         #endregion
@@ -262,6 +262,7 @@ namespace BrateTro
 
             // show it
             _vm.Project.ActiveChart.HighLighters.Add(newStrip);
+            _vm.Project.Notify(nameof(ChartOptions.HighLighters));
         }
 
 
@@ -284,6 +285,7 @@ namespace BrateTro
 
             // show it
             _vm.Project.ActiveChart.HighLighters.Add(newStrip);
+            _vm.Project.Notify(nameof(ChartOptions.HighLighters));
         }
 
         private void Delete_Click(object sender, RoutedEventArgs e)
@@ -292,6 +294,7 @@ namespace BrateTro
 
             // remove from the list and ui will respond
             _vm.Project.ActiveChart.HighLighters.Remove(curr);
+            _vm.Project.Notify(nameof(ChartOptions.HighLighters));
         }
 
         /// <summary>
@@ -501,6 +504,7 @@ namespace BrateTro
                     // The collection itself is replaced rather than changed, so only bands from a
                     // successful paste survive and an empty paste keeps the old list.
                     _vm.Project.ActiveChart.HighLighters = newList;
+                    _vm.Project.Notify(nameof(ChartOptions.HighLighters));
 
                     // force to refresh, otherwise it won't change                        
                     DataContext = null;

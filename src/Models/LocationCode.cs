@@ -18,8 +18,13 @@ namespace BrateTro.Models
         public event PropertyChangedEventHandler PropertyChanged;
 
         /// <summary>
-        /// Every property setter below goes through here, so each assignment both notifies bindings
-        /// and marks the item as changed.
+        /// The owning project, set by whoever adds the code; not saved.
+        /// </summary>
+        public Project _project;
+
+        /// <summary>
+        /// Every property setter below goes through here, so each assignment notifies bindings,
+        /// marks the item as changed and is reported to the project.
         /// </summary>
         private void NotifyPropertyChanged(string propertyName)
         {
@@ -30,6 +35,7 @@ namespace BrateTro.Models
             // Modified is set on every setter call, even when no one is listening and even when
             // the new value equals the old one.
             Modified = true;
+            _project?.Notify("LocationCode." + propertyName);
         }
 
         [DataMember]

@@ -130,6 +130,7 @@ namespace BrateTro.Models
         public void LoadLocationsFromFile(string path)
         {
             Replace(Locations, File.ReadAllText(path).DeserializeJSON<ObservableCollection<LocationCode>>());
+            Link();
         }
 
         /// <summary>

@@ -93,13 +93,17 @@ namespace BrateTro.Models
         private void MakeMissing()
         {
             Tasks = Tasks ?? new ObservableCollection<Task>();
-            // a task added or removed redraws the tasks, as a task's own change does
+            // a task added or removed redraws the tasks, as a task's own change does; a chart,
+            // location or data set added or removed redraws the canvas
             Tasks.CollectionChanged += (s, e) => Notify("Task." + nameof(Tasks));
             Charts = Charts ?? new ObservableCollection<ChartOptions>();
+            Charts.CollectionChanged += (s, e) => Notify(nameof(Charts));
             Library = Library ?? new ObservableCollection<Library>();
             Calendars = Calendars ?? new ObservableCollection<Calendar>();
             Locations = Locations ?? new ObservableCollection<LocationCode>();
+            Locations.CollectionChanged += (s, e) => Notify(nameof(Locations));
             DataSets = DataSets ?? new ObservableCollection<DataSet>();
+            DataSets.CollectionChanged += (s, e) => Notify(nameof(DataSets));
             Filters = Filters ?? new ObservableCollection<Filter>();
             Properties = Properties ?? Enum.GetNames(typeof(DefinedDefaultValues)).Select(k => new ProjectProperty(k, "")).ToList();
             Graphics = Graphics ?? new ObservableCollection<Graphic>();
@@ -291,6 +295,8 @@ namespace BrateTro.Models
             ViewOptions._chart = _activeChart;
             foreach (var task in Tasks)
                 task._project = this;
+            foreach (var loc in Locations)
+                loc._project = this;
             foreach (var lib in Library)
                 lib._chart = _activeChart;
             foreach (var h in Charts.Where(c => c.HighLighters != null).SelectMany(c => c.HighLighters))
@@ -306,7 +312,8 @@ namespace BrateTro.Models
         }
 
         /// <summary>
-        /// Exceptions are put in date order, which drawing calendar breaks relies on.
+        /// Exceptions are put in date order, which drawing calendar breaks relies on. Reported as a
+        /// change of the calendars.
         /// </summary>
         public void FixCalendars()
         {
@@ -317,6 +324,7 @@ namespace BrateTro.Models
                     cal.Exceptions.Move(cal.Exceptions.IndexOf(sorted[i]), i);
             }
             InitDictionaries();
+            Notify(nameof(Calendars));
         }
 
         /// <summary>

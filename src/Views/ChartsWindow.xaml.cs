@@ -16,6 +16,7 @@ namespace BrateTro.Views
             this.DataContext = vm;
             _vm = vm;            
             InitializeComponent();
+            grid.CellEditEnded += (s, e) => _vm.Project.Notify(nameof(Models.Project.Charts));
         }
 
         private void Button_ClickAdd(object sender, RoutedEventArgs e)

@@ -17,6 +17,7 @@ namespace BrateTro.Views
             DataContext = vm;
             _vm = vm;
             InitializeComponent();
+            grid.CellEditEnded += (s, e) => _vm.Project.Notify(nameof(Project.DataSets));
         }
 
         private void Button_ClickAdd(object sender, RoutedEventArgs e)

@@ -345,6 +345,7 @@ namespace BrateTro.Views
 				// Angle steps by 90 degrees and is not wrapped, so repeated clicks keep growing or
 				// shrinking it, e.g. four clockwise clicks give 360.
 				VM.ActiveGraphic.Angle -= 90.0;
+				VM.ProjectIsModified = true;
 			}
 		}
 
@@ -353,6 +354,7 @@ namespace BrateTro.Views
 			if (VM.ActiveGraphic != null)
 			{
 				VM.ActiveGraphic.Angle += 90.0;
+				VM.ProjectIsModified = true;
 			}
 		}
 
@@ -361,6 +363,7 @@ namespace BrateTro.Views
 			if (VM.ActiveGraphic != null)
 			{
 				VM.ActiveGraphic.Angle = 0;
+				VM.ProjectIsModified = true;
 			}
 		}
 

@@ -108,7 +108,7 @@ namespace BrateTro.Views
         {
             // The default name comes from the current count, so with 3 locations the new row is
             // named LocationCode4.
-            var newRow = new LocationCode($"LocationCode{_vm.Project.Locations.Count + 1}");
+            var newRow = new LocationCode($"LocationCode{_vm.Project.Locations.Count + 1}") { _project = _vm.Project };
             _vm.Project.Locations.Add(newRow);
             dataGrid.SelectedItem = newRow;
         }

@@ -158,7 +158,7 @@ namespace C1.WPF.FlexGrid
                 object item = _grid.Items[row];
                 PropertyInfo p = Property(item, Columns[col]);
                 if (p == null || !p.CanWrite) return;
-                p.SetValue(item, value == null || p.PropertyType.IsInstanceOfType(value) ? value
+                TypeDescriptor.GetProperties(item)[p.Name].SetValue(item, value == null || p.PropertyType.IsInstanceOfType(value) ? value
                     : TypeDescriptor.GetConverter(p.PropertyType).ConvertFrom(null, CultureInfo.CurrentCulture, value));
                 RefreshRow(item, item);
             }
