@@ -46,10 +46,9 @@ namespace BrateTro
 		}
 		private void Calendars_Closed(object sender, EventArgs e)
 		{
-			// Closing always runs FixCalendars and a redraw, so every change made in this dialog
-			// reaches the chart.
+			// Closing always runs FixCalendars, which reports the change and so redraws, so every
+			// change made in this dialog reaches the chart.
 			_vm.Project.FixCalendars();
-			_vm.RedrawCanvas();
 		}
 
         private void DelCalendar_Button_Click(object sender, RoutedEventArgs e)
@@ -192,7 +191,6 @@ namespace BrateTro
 				_vm.Project.LoadCalendarsFromFile(ofd.FileName);
 				// the exception grid held the list of a calendar now replaced
 				listCalsEx.ItemsSource = null;
-				_vm.RedrawCanvas();
 			}
 		}
 
@@ -238,7 +236,6 @@ namespace BrateTro
 				}
 			}
 			_vm.Project.FixCalendars();
-			_vm.RedrawCanvas();
 			listCals.ItemsSource = _vm.Project.Calendars;
 		}
 
