@@ -210,8 +210,8 @@ namespace BrateTro
         }
 
         /// <summary>
-        /// The picker's value is written back as a dd-MMM-yyyy string; a cleared picker writes null
-        /// so the band loses that date.
+        /// The picker's value is written back as a dd-MMM-yyyy string, with the time added when the
+        /// picker edits times; a cleared picker writes null so the band loses that date.
         /// </summary>
         private void listLibs_CellEditEnded(object sender, CellEditEventArgs e)
         {
@@ -220,7 +220,9 @@ namespace BrateTro
             {
                 if (_dateEditor.DateTime.HasValue)
                 {
-                    var outdate = string.Format("{0:dd-MMM-yyyy}", _dateEditor.DateTime.Value);
+                    var outdate = _dateEditor.EditMode == C1DateTimePickerEditMode.DateTime
+                        ? string.Format("{0:dd-MMM-yyyy HH:mm:ss}", _dateEditor.DateTime.Value)
+                        : string.Format("{0:dd-MMM-yyyy}", _dateEditor.DateTime.Value);
                     listHL[e.Row, e.Column] = outdate;
                 }
                 else
