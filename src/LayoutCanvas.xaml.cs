@@ -126,7 +126,7 @@ namespace BrateTro
             var zoom = 1.0;
             if (sharesHeight > bottom || sampleSize > width)
             { // the normal space that a legend will take up is larger than the page size
-                zoom = Math.Max((double)sharesHeight / (double)bottom, (double)width / (double)sampleSize);
+                zoom = Math.Min((double)bottom / (double)sharesHeight, (double)width / (double)sampleSize);
             }
 
             int height = Math.Max((int)((double)bottom / (sharesHeight * zoom)), 1);
