@@ -90,10 +90,10 @@ namespace BrateTro.Models
             try
             {
                 var taskTables = new List<string> {  "TASK", "EXPANDED_TASK", "MILESTONE", "HAMMOCK_TASK" };
-                var db = new SQLiteConnection($"Data Source={fileName};Version=3;mode=ro;Timeout=3");
-                db.Open();
+                using (var db = new SQLiteConnection($"Data Source={fileName};Version=3;mode=ro;Timeout=3"))
                 using (var command = db.CreateCommand())
                 {
+                    db.Open();
                     await vm.ShowWaitFormNow("Loading Bars...");
                     await System.Threading.Tasks.Task.Delay(100);
                     command.CommandText = "SELECT ID, NAME, BAR_START, BAR_FINISH FROM BAR";
