@@ -78,11 +78,13 @@ namespace BrateTro.Models
         }
 
         /// <summary>
-        /// Async void: callers cannot await completion, and an exception thrown here is not caught
-        /// by them.
+        /// Async void: callers cannot await completion, so a failure is reported here and closes the
+        /// wait form.
         /// </summary>
         public static async void AddMSPFromFile(Models.Project p, string fileName, MainViewModel vm, MSPData data)
         {
+            try
+            {
             await vm.ShowWaitFormNow("Loading MSProject...");
             // The short delay lets the wait form render before the blocking file read below.
             await System.Threading.Tasks.Task.Delay(100);
@@ -153,6 +155,12 @@ namespace BrateTro.Models
             // The logger is created fresh for this import and nothing shown writes to it, so this
             // count reflects only what its own code records.
             if (logger.ErrorCount > 0) MessageBox.Show("There were errors during the import, please check the log for details.");
+            }
+            catch (Exception e)
+            {
+                MessageBox.Show($"{e.Message}\r\n                      {e.InnerException}");
+                vm.ShowWaitForm = false;
+            }
         }
 
         /// <summary>
