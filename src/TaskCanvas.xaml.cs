@@ -258,7 +258,7 @@ namespace BrateTro
                     //trime the top
                     if (start < _top)
                     {
-                        double diff = start - _top;
+                        double diff = _top - start;
                         span = span - diff;
                         start = _top;
                     }
