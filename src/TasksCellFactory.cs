@@ -30,8 +30,8 @@ namespace BrateTro
 
           if((bool)task.GetType().GetProperty(propertyName).GetValue(task,null))
           {
-            // Overwrites the bound background with a translucent red for changed cells.
-            bdr.Background=new SolidColorBrush(Color.FromArgb(50,255,0,0));
+            // Shows a translucent red for changed cells while keeping the background binding.
+            bdr.SetCurrentValue(Border.BackgroundProperty,new SolidColorBrush(Color.FromArgb(50,255,0,0)));
             // Tool Tip
             string pOriginalName=grid.Columns[range.Column].Binding.Path.Path+"Original";
             // The tooltip comes from the matching "<column path>Original" property, when the task
