@@ -796,8 +796,8 @@ namespace BrateTro.ViewModels
 
         /// <summary>
         /// Wraps from the last annotation to the first. If the active graphic is no longer in the
-        /// list, IndexOf gives -1 and the first annotation is chosen; DeleteSomething relies on
-        /// this.
+        /// list, IndexOf gives -1 and the first annotation is chosen, or none when the list is
+        /// empty; DeleteSomething relies on this.
         /// </summary>
         public void NextGraphic()
         {
@@ -809,6 +809,8 @@ namespace BrateTro.ViewModels
                     ActiveGraphic = Project.ActiveChart.Annotations[index];
                 else if (Project.ActiveChart.Annotations.Any())
                     ActiveGraphic = Project.ActiveChart.Annotations.First();
+                else
+                    ActiveGraphic = null;
             }
 
             MainWindow.HighlightGraphic(ActiveGraphic);
@@ -825,8 +827,10 @@ namespace BrateTro.ViewModels
 
                 if (index >= 0)
                     ActiveGraphic = Project.ActiveChart.Annotations[index];
-                else
+                else if (Project.ActiveChart.Annotations.Any())
                     ActiveGraphic = Project.ActiveChart.Annotations.Last();
+                else
+                    ActiveGraphic = null;
             }
 
             MainWindow.HighlightGraphic(ActiveGraphic);
@@ -962,8 +966,11 @@ namespace BrateTro.ViewModels
             g.TaskId = task.Id;
             g.LeftOfTask = 0;
             g.TopOfTask = 0;
-            g.FontSize = ActiveShape.FontSize;
-            g.TextColour = ActiveShape.TextColour;
+            if (ActiveShape != null)
+            {
+                g.FontSize = ActiveShape.FontSize;
+                g.TextColour = ActiveShape.TextColour;
+            }
             // The task's own label is turned off; the annotation now carries its text.
             task.ShowText = false;
 
