@@ -44,9 +44,8 @@ namespace BrateTro.Views
                     break;
                 case _colBacgroundColour: // Background colour column -> make the text background the same colour
                     if (!isCellSelected && tb != null) tb.Background = new SolidColorBrush(lc.Background);
-                    // Dark backgrounds, with brightness under 130, get white text. Here tb is not
-                    // null-checked, unlike the line before.
-                    if (ColourHelper.Brightness(lc.Background) < 130 & !isCellSelected) tb.Foreground = new SolidColorBrush(Colors.White);
+                    // Dark backgrounds, with brightness under 130, get white text.
+                    if (ColourHelper.Brightness(lc.Background) < 130 & !isCellSelected && tb != null) tb.Foreground = new SolidColorBrush(Colors.White);
                     bdr.BorderThickness = new System.Windows.Thickness(2);
                     break;
                 case _colBorderColour: // Border colour column -> make the cell border the same colour
