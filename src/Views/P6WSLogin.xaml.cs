@@ -92,6 +92,8 @@ namespace BrateTro.Views
                 _creds.UserName = Username.Text;
                 _creds.Password = Password.Password;
 
+                ReadDatabaseInstancesResponseDatabaseInstance current = dbInst.SelectedItem as ReadDatabaseInstancesResponseDatabaseInstance;
+
                 // Clears the list first, so a failed fetch leaves it empty rather than showing the
                 // old instances.
                 dbInst.ItemsSource = null;
@@ -100,9 +102,9 @@ namespace BrateTro.Views
                 ReadDatabaseInstancesResponseDatabaseInstance[] dict = ws.GetDbInstances();
                 dbInst.ItemsSource = dict;
 
-                // Matches on the stored instance id, not on list position, and defaults to id 1.
-                // If no id matches, nothing is selected.
-                int selectedIndex = ModelHelper.RegReadInt("P6WSDBInstance", 1);
+                // Matches on the current selection's id, else the stored instance id, not on list
+                // position, and defaults to id 1. If no id matches, nothing is selected.
+                int selectedIndex = current != null ? current.DatabaseInstanceId : ModelHelper.RegReadInt("P6WSDBInstance", 1);
                 int i = 0;
                 foreach (ReadDatabaseInstancesResponseDatabaseInstance dbi in dict)
                 {
