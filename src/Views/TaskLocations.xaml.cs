@@ -208,9 +208,9 @@ namespace BrateTro.Views
                 var headers = new System.Collections.Generic.Dictionary<string, int>();
                 var unknownHeaders = new System.Collections.Generic.List<string>();
 
-                // The existing locations are cleared before any row is checked. A paste that fails
-                // the header checks therefore still leaves the list empty.
-                _vm.Project.Locations.Clear();
+                // The existing locations are cleared only when the first pasted location is ready
+                // to add. A paste that fails the header checks therefore leaves the list as it was.
+                var cleared = false;
                 var headerRow = true;
                 foreach (var s in r)
                 {
@@ -307,6 +307,7 @@ namespace BrateTro.Views
 
                                 // A location is added only after every field has parsed, so a line
                                 // with any bad value adds nothing.
+                                if (!cleared) { _vm.Project.Locations.Clear(); cleared = true; }
                                 _vm.Project.Locations.Add(locationCode); // add to list
                             }
                         }
