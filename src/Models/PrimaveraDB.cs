@@ -313,7 +313,7 @@ namespace BrateTro.Models
             try
             {
                 int i = 0;
-                DbConnection connection = GetDB(Connection);
+                using DbConnection connection = GetDB(Connection);
                 connection.Open();
                 using (DbCommand unitSql = connection.CreateCommand())
                 {
@@ -593,7 +593,7 @@ namespace BrateTro.Models
             DoEvents();
 
             var log = new LoggerHelper(vm);
-            DbConnection connection = GetDB(Connection);
+            using DbConnection connection = GetDB(Connection);
             List<Task> missing = new List<Task>();
 
             try
