@@ -126,11 +126,11 @@ namespace BrateTro
             var zoom = 1.0;
             if (sharesHeight > bottom || sampleSize > width)
             { // the normal space that a legend will take up is larger than the page size
-                zoom = Math.Min((double)bottom / (double)sharesHeight, (double)width / (double)sampleSize);
+                zoom = Math.Min(bottom / sharesHeight, width / sampleSize);
             }
 
-            int height = Math.Max((int)((double)bottom / (sharesHeight * zoom)), 1);
-            int cols = Math.Max((int)((double)width / (sampleSize * zoom)), 1);
+            int height = Math.Max((int)(bottom / (sharesHeight * zoom)), 1);
+            int cols = Math.Max((int)(width / (sampleSize * zoom)), 1);
 
             int numberLegend = _vm.Project.Library.Where(l => l.ChartValues.Legend).Count();
 

@@ -441,7 +441,7 @@ namespace BrateTro
                 double work = Math.Abs(ConvertPositionToPoint((double)start) - ConvertPositionToPoint((double)end));
                 double time = Math.Abs(ConvertDateToPoint((DateTime)startDate) - ConvertDateToPoint((DateTime)endDate));
                 double minx = Math.Min(ConvertPositionToPoint((double)start), ConvertPositionToPoint((double)end));
-                double miny = Math.Min((double)ConvertDateToPoint((DateTime)startDate), (double)ConvertDateToPoint((DateTime)endDate));
+                double miny = Math.Min(ConvertDateToPoint((DateTime)startDate), ConvertDateToPoint((DateTime)endDate));
                 generic.Width = work;
                 generic.Height = time;
                 Canvas.SetLeft(generic, minx);

@@ -132,7 +132,7 @@ namespace BrateTro.Controls
         public void CreateShape(double Left, double Top, DateTime startDate, DateTime endDate, double start, double end, Models.Library lib, bool rotate, bool reversedDistance, bool reversedDate, bool showCrit)
         {
             //Get the criticality thickness to use if the task is critical
-            double crindex = (double)_vm.Project.ActiveChart.CriticalityThickness;
+            double crindex = _vm.Project.ActiveChart.CriticalityThickness;
 
             //Set up the library
             _lib = lib;
