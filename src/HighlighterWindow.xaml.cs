@@ -220,9 +220,7 @@ namespace BrateTro
             {
                 if (_dateEditor.DateTime.HasValue)
                 {
-                    var outdate = _dateEditor.EditMode == C1DateTimePickerEditMode.DateTime
-                        ? string.Format("{0:dd-MMM-yyyy HH:mm:ss}", _dateEditor.DateTime.Value)
-                        : string.Format("{0:dd-MMM-yyyy}", _dateEditor.DateTime.Value);
+                    var outdate = string.Format(_dateEditor.EditMode == C1DateTimePickerEditMode.DateTime ? "{0:dd-MMM-yyyy HH:mm:ss}" : "{0:dd-MMM-yyyy}", _dateEditor.DateTime.Value);
                     listHL[e.Row, e.Column] = outdate;
                 }
                 else
