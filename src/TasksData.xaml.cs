@@ -241,8 +241,8 @@ namespace BrateTro
 				if (_dateEditor.DateTime != null)
 				{
 					// Dates are written back as dd-MMM-yyyy text, matching the editor's custom
-					// format, so any time part picked in DateTime mode is dropped.
-					var v = string.Format("{0:dd-MMM-yyyy}", _dateEditor.DateTime.Value);
+					// format, with the time added when the picker edits times.
+					var v = string.Format(_dateEditor.EditMode == C1DateTimePickerEditMode.DateTime ? "{0:dd-MMM-yyyy HH:mm:ss}" : "{0:dd-MMM-yyyy}", _dateEditor.DateTime.Value);
 					dataGrid[e.Row, e.Column] = v;
 				}
 				else
