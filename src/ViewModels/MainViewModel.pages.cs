@@ -807,10 +807,8 @@ namespace BrateTro.ViewModels
 
                 if (index < Project.ActiveChart.Annotations.Count)
                     ActiveGraphic = Project.ActiveChart.Annotations[index];
-                else if (Project.ActiveChart.Annotations.Any())
-                    ActiveGraphic = Project.ActiveChart.Annotations.First();
                 else
-                    ActiveGraphic = null;
+                    ActiveGraphic = Project.ActiveChart.Annotations.FirstOrDefault();
             }
 
             MainWindow.HighlightGraphic(ActiveGraphic);
@@ -827,10 +825,8 @@ namespace BrateTro.ViewModels
 
                 if (index >= 0)
                     ActiveGraphic = Project.ActiveChart.Annotations[index];
-                else if (Project.ActiveChart.Annotations.Any())
-                    ActiveGraphic = Project.ActiveChart.Annotations.Last();
                 else
-                    ActiveGraphic = null;
+                    ActiveGraphic = Project.ActiveChart.Annotations.LastOrDefault();
             }
 
             MainWindow.HighlightGraphic(ActiveGraphic);
