@@ -1569,6 +1569,14 @@ namespace BrateTro
             {
                 System.Windows.MessageBox.Show(ex.Message);
                 LoggerHelper.LogException(ex);
+                if (printCanvas.Children.Contains(mainChartCtrl))
+                {
+                    printCanvas.Children.Remove(mainChartCtrl);
+                    gridForChart.Children.Add(mainChartCtrl);
+                    mainChartCtrl.Margin = new Thickness(0);
+                    printCanvasContainer.Visibility = Visibility.Hidden;
+                }
+                _vm.ShowWaitForm = false;
             }
             _vm.IsEditingLayout = editing;
         }
@@ -2593,6 +2601,12 @@ namespace BrateTro
                 wc.DownloadProgressChanged += (sender, e) => _vm.ShowWaitFormNow("Downloading files...(" + e.ProgressPercentage.ToString() + "%)");
                 wc.DownloadFileCompleted += (sender, e) =>
                 {
+                    if (e.Error != null)
+                    {
+                        _vm.ToasterText = e.Error.Message;
+                        _vm.ShowWaitForm = false;
+                        return;
+                    }
                     _vm.ShowWaitFormNow("Extracting files...");
                     string basePath = Path.Combine(
                        Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments)

@@ -449,7 +449,12 @@ namespace BrateTro.Models
             var r = new List<Task>();
             foreach (var projId in projects)
             {
-                foreach (var task in CreateTasksFromP6WS(projId, data, datasetId))
+                var tasks = CreateTasksFromP6WS(projId, data, datasetId);
+                if (tasks == null)
+                {
+                    return null;
+                }
+                foreach (var task in tasks)
                 {
                     r.Add(task);
                 }
@@ -468,6 +473,10 @@ namespace BrateTro.Models
             // The activities and the custom-field values are both filtered by the same project
             // object id, so the value lookups below only search this project's values.
             var activities = LoadActivities(projId);
+            if (activities == null)
+            {
+                return null;
+            }
             var udfvals = LoadUDFValues(projId);
 
             foreach (var activity in activities)
@@ -550,10 +559,16 @@ namespace BrateTro.Models
             vm.Status = "Adding Tasks";
             DoEvents();
             var c = 0;
+            var newTasks = CreateTasksFromP6WS(ProjectIds, Data, id);
+            if (newTasks == null)
+            {
+                vm.ShowWaitForm = false;
+                return;
+            }
             // The project is un-initialised while tasks are added in bulk and set up again once by
             // Init afterwards.
             project.UnInit();
-            foreach (var task in CreateTasksFromP6WS(ProjectIds, Data, id))
+            foreach (var task in newTasks)
             {
                 // c is increased after the test, so the status reads task 1, 101, 201 and so on,
                 // refreshing once per hundred tasks.

@@ -704,28 +704,35 @@ namespace BrateTro.Models
                                 DateTime? datevalue = reader["udf_date"] as DateTime?;
                                 double? numbervalue = DbHelper.SetDoubleFromNullable(reader, "udf_number", 0);
                                 string textvalue = reader["udf_text"].ToString();
-                                // Unlike LoadProject, this is an else-if chain, so a UDF type used
-                                // for several roles updates only the first role that matches. UDF
-                                // dates are not applied here.
+                                // As in LoadProject these are separate ifs, so a UDF type used for
+                                // several roles updates every role that matches.
                                 if (codeid == StartPos && SyncPosition)
                                 {
                                     task.StartPosition = numbervalue ?? 0;
                                 }
-                                else if (codeid == EndPos && SyncPosition)
+                                if (codeid == EndPos && SyncPosition)
                                 {
                                     task.EndPosition= numbervalue ?? 0;
                                 }
-                                else if (codeid == ShapeCode && SyncShapeCode)
+                                if (codeid == ShapeCode && SyncShapeCode)
                                 {
                                     task.ShapeCode = textvalue;
                                 }
-                                else if (codeid == LocationCode  && SyncLocationCode)
+                                if (codeid == LocationCode  && SyncLocationCode)
                                 {
                                     task.LocationCode = textvalue;
                                 }
-                                else if (codeid == FilterCode && SyncFilterCode)
+                                if (codeid == FilterCode && SyncFilterCode)
                                 {
                                     task.FilterCode = textvalue;
+                                }
+                                if (codeid == StartDate && SyncDates)
+                                {
+                                    task.StartDate = datevalue;
+                                }
+                                if (codeid == FinishDate && SyncDates)
+                                {
+                                    task.FinishDate = datevalue;
                                 }
                             } catch (Exception ex)
                             {
@@ -756,21 +763,29 @@ namespace BrateTro.Models
                                 {
                                     task.StartPosition = numbervalue ?? 0;
                                 }
-                                else if (codeid == EndPos && SyncPosition)
+                                if (codeid == EndPos && SyncPosition)
                                 {
                                     task.EndPosition = numbervalue ?? 0;
                                 }
-                                else if (codeid == ShapeCode  && SyncShapeCode)
+                                if (codeid == ShapeCode  && SyncShapeCode)
                                 {
                                     task.ShapeCode = textvalue;
                                 }
-                                else if (codeid == LocationCode && SyncLocationCode )
+                                if (codeid == LocationCode && SyncLocationCode )
                                 {
                                     task.LocationCode = textvalue;
                                 }
-                                else if (codeid == FilterCode && SyncFilterCode)
+                                if (codeid == FilterCode && SyncFilterCode)
                                 {
                                     task.FilterCode = textvalue;
+                                }
+                                if (codeid == StartDate)
+                                {
+                                    task.StartDate = datevalue;
+                                }
+                                if (codeid == FinishDate)
+                                {
+                                    task.FinishDate = datevalue;
                                 }
                             } catch (Exception ex)
                             {
@@ -868,8 +883,8 @@ namespace BrateTro.Models
         {
             string s = ModelHelper.RegRead("PrimaveraBootStrapLocation", "");
             if (!string.IsNullOrEmpty(s)) return s;
-            // OracleP6v18BootStrap throws when its ApplicationData folder does not exist, because
-            // Directory.GetFiles requires the folder.
+            // OracleP6v18BootStrap is empty when its ApplicationData folder does not exist, so
+            // the local bootstrap files are tried next.
             s = OracleP6v18BootStrap;
             if (!File.Exists(s))
             {
@@ -980,7 +995,8 @@ namespace BrateTro.Models
         {
             get
             {
-                return Directory.GetFiles(Path.Combine(new string[] { Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Oracle", "Primavera P6", "P6 Professional" }), "PrmBootstrapV2.xml", SearchOption.AllDirectories);
+                string folder = Path.Combine(new string[] { Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Oracle", "Primavera P6", "P6 Professional" });
+                return Directory.Exists(folder) ? Directory.GetFiles(folder, "PrmBootstrapV2.xml", SearchOption.AllDirectories) : new string[0];
             }
         }
 
